@@ -1,0 +1,9 @@
+namespace CYTELOR.Drawing.GUI.PropertiesGrid.DynProperties
+{
+    /// <summary>
+    /// Empty class used only as a home for namespace docs.
+    /// </summary>
+    class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using CYTELOR.Network.Communications.Interface;
+using System.ServiceModel;
+using CYTELOR.Network.Communications.Interface.Callback;
+using CYTELOR.Log.Logdata;
+using System.Runtime.Serialization.Formatters.Binary;
+using CYTELOR.Network.Communications.Encryption;
+using CYTELOR.Network.Communications.Interface.DataObjects;
+using System.Windows.Forms;
+
+namespace CYTELOR.Network.Communications.Client
+{
+    [CallbackBehaviorAttribute(ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true, UseSynchronizationContext = false)]
+    class ServiceCallback : IConnectionCallback
+    {
+	SOHMemoryStream m_pLog = null;
+
+        public void vSendMessage(string messageType, byte[] message)
+        {
+            BinaryFormatter formatter = new BinaryFormatter();
+
+	    Object pMsg = null;
+
+            if (message != null)
+            {
+                SOHMemoryStream pStream = new SOHMemoryStream(message);
+
+		pMsg = formatter.Deserialize(pStream);
+            }
+
+            vMessageReceived(messageType, pMsg);
+        }
+
+        private void vMessageReceived(string messageType, object message)
+        {
+	    if(messageType.Equals("Notification", StringComparison.CurrentCultureIgnoreCase))
+	    {
+		ClientNotification notification = (ClientNotification) message;
+
+		Client.pClient.vReceivedNotification(notification);
+
+		return;
+	    }
+
+	    #region CloseConnection
+
+            if (messageType.Equals("CloseConnection"))
+            {
+                Client.pClient.vClose();
+            }
+
+	    #endregion
+
+	    #region CallbackLog
+
+	    if(messageType.Equals("CallbackLog"))
+	    {
+		LogMessages pLogs = (LogMessages) message;
+
+		if(pLogs.iPart_From == 1)
+		    m_pLog = new SOHMemoryStream();
+		
+		if(m_pLog == null)
+		    return;
+
+		m_pLog.Write(pLogs.pMessages, 0, pLogs.pMessages.Length);
+
+		if(pLogs.iPart_From == pLogs.iPart_Of)
+		{
+		    if(m_pLog.Length == 0)
+			return;
+		    
+		    m_pLog.Position = 0;
+
+		    BinaryFormatter formatter = new BinaryFormatter();
+
+		    List<LogMessage> pLogMessages = (List<LogMessage>) formatter.Deserialize(m_pLog);
+
+
+
+		    for(int i = 0; i < pLogMessages.Count; i++)
+		    {
+			LogMessage pMessage = pLogMessages[i];
+
+			pLog.vAddLog("Logik", pMessage.dtTime, pMessage.strMessage, pMessage.iLevel, pMessage.strCategorie);
+		    }       
+		}
+	    }
+	    #endregion
+
+            if (message is Textmessage)
+            {
+                MessageBox.Show(((Textmessage)message).strText, "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+	}
+    }
+}

@@ -1,0 +1,27 @@
+using CYTELOR.IO.ScriptSave;
+using CYTELOR.Database.DynDB;
+using CYTELOR.Log.Logdata;
+
+namespace BrareVan.Export.FenviVanMaterial
+{
+    public class ExportAnschreiben : ExportData
+    {
+        internal override bool bSave(ref SSO o)
+        {
+            SSO o1 = new SSO("Anschreiben");
+            if (!base.bSave(ref o1))
+                return false;
+
+            o.vAdd(o1);
+            return true;
+        }
+
+        internal override bool bLoad(SSO o)
+        {
+            if (!base.bLoad(o))
+                return false;
+
+            return true;
+        }
+    }
+}

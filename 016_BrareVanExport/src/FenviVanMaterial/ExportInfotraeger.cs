@@ -1,0 +1,25 @@
+using CYTELOR.IO.ScriptSave;
+using CYTELOR.Log.Logdata;
+using CYTELOR.Database.DynDB;
+
+namespace BrareVan.Export.FenviVanMaterial
+{
+    public class ExportInfotraeger : ExportData
+    {
+        internal override bool bSave(ref SSO o)
+        {
+            SSO o1 = new SSO("Info");
+            if (!base.bSave(ref o1))
+                return false;
+            o.vAdd(o1);
+            return true;
+        }
+
+        internal override bool bLoad(SSO o)
+        {
+            if (!base.bLoad(o))
+                return false;
+            return true;
+        }
+    }
+}

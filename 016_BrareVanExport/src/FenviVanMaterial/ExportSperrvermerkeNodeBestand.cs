@@ -1,0 +1,23 @@
+using CYTELOR.IO.ScriptSave;
+
+namespace BrareVan.Export.FenviVanMaterial
+{
+    public class ExportSperrvermerkeNodeBestand : ExportData
+    {
+        internal override bool bSave(ref SSO o)
+        {
+            SSO o1 = new SSO("SperrvermerkeNodeBestand");
+            if (!base.bSave(ref o1))
+                return false;
+            o.vAdd(o1);
+            return true;
+        }
+
+        internal override bool bLoad(SSO o)
+        {
+            if (!base.bLoad(o))
+                return false;
+            return true;
+        }
+    }
+}
