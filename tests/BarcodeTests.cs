@@ -17,5 +17,14 @@ namespace Tests
             SmallUID suid = SmallUID.NewUID();
             Assert.Equal(suid, Barcode.suidGetSuid(Barcode.strEncodeSuid(suid)));
         }
+
+        [Fact]
+        public void ControlNumber_WrongCheckGivesEmpty()
+        {
+            string strControl = Barcode.strEncodeSuid(SmallUID.NewUID());
+            char cWrong = strControl[14] == 'a' ? 'b' : 'a';
+            Assert.True(Barcode.suidGetSuid(strControl.Substring(0, 14) + cWrong).IsEmpty());
+            Assert.True(Barcode.suidGetSuid(strControl.Substring(1)).IsEmpty());
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace CYTELOR.Database.DynDB
         private DataTableCollection m_pTables;
         private DataTable m_pCurrentTable;
         private int m_iCurrentRowIndex = 0;
-        private DataRow m_pCurrentRow;
+        private System.Data.DataRow m_pCurrentRow;
         private DbDataAdapter m_Adapter;
         private DataSet m_pDataset;
         private bool m_bUseAutoincrement = false;
@@ -1902,7 +1902,7 @@ namespace CYTELOR.Database.DynDB
                 m_pCurrentRow[index] = (object)(new CDateTime((System.DateTime)data).pGetForDB());
                 return;
             }
-            if (data is CYTELOR.Tools.CDateTime)
+            if (data is CDateTime)
             {
                 m_pCurrentRow[index] = (object)((CDateTime)data).pGetForDB();
                 return;

@@ -118,7 +118,7 @@ namespace CYTELOR.Drawing.GUI
         /// <summary>
         /// Convenience overload: fills the list with nothing preselected.
         /// </summary>
-        public static void vFillCombo(ComboBox cb, string sql, string strConnectionString)
+        public static void vFillCombo(System.Windows.Forms.ComboBox cb, string sql, string strConnectionString)
         {
             vFillCombo(cb, sql, strConnectionString, "");
         }
@@ -128,7 +128,7 @@ namespace CYTELOR.Drawing.GUI
         /// exactly. Rows with one column are added as plain strings, so no item carries data or
         /// params for them.
         /// </summary>
-        public static void vFillCombo(ComboBox cb, string sql, string strConnectionString, string selected)
+        public static void vFillCombo(System.Windows.Forms.ComboBox cb, string sql, string strConnectionString, string selected)
         {
             cb.Items.Clear();
 

@@ -1247,20 +1247,20 @@ namespace CYTELOR.Drawing.ScriptForm
             Byte[] b = f.pLoadProgdataFile(path, iTargetDoc);
             if (b == null)
             {
-                NT.Log.Logdata.pLog.vAddLog("Fehler beim Laden der Datei '" + path + "'\r\n" + f.strError, 10, "NT.Drawing.ScriptForm.CScriptDocument");
+                CYTELOR.Log.Logdata.pLog.vAddLog("Fehler beim Laden der Datei '" + path + "'\r\n" + f.strError, 10, "NT.Drawing.ScriptForm.CScriptDocument");
                 return false;
             }
             SSO o = new SSO("");
             if (!o.bLoad(b))
             {
 
-                NT.Log.Logdata.pLog.vAddLog("Fehler beim Laden des Formulares nach der Übertragung. '" + path + "'\r\n" + o.strError, 10, "NT.Drawing.ScriptForm.CScriptDocument");
+                CYTELOR.Log.Logdata.pLog.vAddLog("Fehler beim Laden des Formulares nach der Übertragung. '" + path + "'\r\n" + o.strError, 10, "NT.Drawing.ScriptForm.CScriptDocument");
                 return false;
             }
             if (!doc.bLoad(o))
             {
 
-                NT.Log.Logdata.pLog.vAddLog("Fehler beim Laden des Formulares nach der Übertragung. '" + path + "'", 10, "NT.Drawing.ScriptForm.CScriptDocument");
+                CYTELOR.Log.Logdata.pLog.vAddLog("Fehler beim Laden des Formulares nach der Übertragung. '" + path + "'", 10, "NT.Drawing.ScriptForm.CScriptDocument");
                 return false;
             }
             if (header != String.Empty)
@@ -1269,14 +1269,14 @@ namespace CYTELOR.Drawing.ScriptForm
                 if (b == null)
                 {
 
-                    NT.Log.Logdata.pLog.vAddLog("Fehler beim Laden des Formularkopfes '" + header + "'\r\n" + f.strError, 10, "NT.Drawing.ScriptForm.CScriptDocument");
+                    CYTELOR.Log.Logdata.pLog.vAddLog("Fehler beim Laden des Formularkopfes '" + header + "'\r\n" + f.strError, 10, "NT.Drawing.ScriptForm.CScriptDocument");
                     return true;
                 }
                 o = new SSO("");
                 if (!o.bLoad(b))
                 {
 
-                    NT.Log.Logdata.pLog.vAddLog("Fehler beim Laden des Formularkopfes nach der Übertragung. '" + header + "'\r\n" + o.strError, 10, "NT.Drawing.ScriptForm.CScriptDocument");
+                    CYTELOR.Log.Logdata.pLog.vAddLog("Fehler beim Laden des Formularkopfes nach der Übertragung. '" + header + "'\r\n" + o.strError, 10, "NT.Drawing.ScriptForm.CScriptDocument");
                     return false;
                 }
                 ScriptFormHeader h = new ScriptFormHeader();
@@ -1347,7 +1347,7 @@ namespace CYTELOR.Drawing.ScriptForm
             }
             catch (Exception e)
             {
-                NT.Log.Logdata.pLog.vAddLog("Fehler beim erzeugen einer XFDF-Datei", e, "NT.Drawin.ScriptForm.CScriptDocument.bSaveXFDF");
+                CYTELOR.Log.Logdata.pLog.vAddLog("Fehler beim erzeugen einer XFDF-Datei", e, "NT.Drawin.ScriptForm.CScriptDocument.bSaveXFDF");
                 return false;
             }
         }

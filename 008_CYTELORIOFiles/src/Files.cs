@@ -4,8 +4,8 @@ using System.IO;
 using System.Drawing;
 using System.Runtime.InteropServices;
 
-using moL = NT.Log.Logdata;
-using NT.Log.Logdata;
+using moL = CYTELOR.Log.Logdata;
+using CYTELOR.Log.Logdata;
 using BrareVan.ExchangeObjects;
 using CYTELOR.IO.Files.Interfaces;
 
@@ -367,7 +367,7 @@ namespace CYTELOR.IO.Files
 			if (ret == null)
 			{
 				m_strError = Network.Communications.Client.Client.pClient.strError;
-				NT.Log.Logdata.pLog.vAddLog("Fehler beim Speichern einer Datei\r\n" + CYTELOR.Network.Communications.Client.Client.pClient.strError, 10, "BrareVan.Material.Dlgs.Global.ScriptFormHelp.bSave");
+				CYTELOR.Log.Logdata.pLog.vAddLog("Fehler beim Speichern einer Datei\r\n" + CYTELOR.Network.Communications.Client.Client.pClient.strError, 10, "BrareVan.Material.Dlgs.Global.ScriptFormHelp.bSave");
 				return false;
 			}
 			return (bool)ret;
@@ -460,7 +460,7 @@ namespace CYTELOR.IO.Files
 			if (ret == null)
 			{
 				m_strError = Network.Communications.Client.Client.pClient.strError;
-				NT.Log.Logdata.pLog.vAddLog("Fehler beim Löschen einer Datei\r\n" + m_strError, 10, "BrareVan.Material.Dlgs.Global.ScriptFormHelp.bDelete");
+				CYTELOR.Log.Logdata.pLog.vAddLog("Fehler beim Löschen einer Datei\r\n" + m_strError, 10, "BrareVan.Material.Dlgs.Global.ScriptFormHelp.bDelete");
 				return false;
 			}
 			return (bool)ret;

@@ -18,7 +18,11 @@ namespace CYTELOR.IO.Files.Interfaces
 		/// <summary>
 		/// Wählt das Dateisystem als Dateimedium (Festplatte)
 		/// </summary>
-		Folder
+		Folder,
+		/// <summary>
+		/// Weitere Namen der Aufrufer (005, 008) für dieselben Medien
+		/// </summary>
+		DEFAULT = Auto, DB = Database, LOCAL = Folder, FileSystem = Folder, HardDrive = Folder
 	};
 
 	/// <summary>

@@ -633,13 +633,13 @@ namespace CYTELOR.IO
 			RegistryKey hKey = null;
 			string subKey = "";
 
-			key = key.ToUpper();
-			if (key.StartsWith("HKEY_LOCAL_MACHINE"))
+			// Der Wertname behaelt seine Schreibweise: die Registry-Nachbildung von Mono unterscheidet sie.
+			if (key.ToUpper().StartsWith("HKEY_LOCAL_MACHINE"))
 			{
 				hKey = Registry.LocalMachine;
 				subKey = key.Substring(19);
 			}
-			else if (key.StartsWith("HKEY_CURRENT_USER"))
+			else if (key.ToUpper().StartsWith("HKEY_CURRENT_USER"))
 			{
 				hKey = Registry.CurrentUser;
 				subKey = key.Substring(18);

@@ -377,7 +377,7 @@ namespace CYTELOR.IO.ScriptListDescription
 			}
 			catch (System.Exception e)
 			{
-				NT.Log.Logdata.pLog.vAddLog("ListDescription laden fehlgeschlagen.", e, "NT.IO.ScriptListDescription.ListDescription.bLoad");
+				CYTELOR.Log.Logdata.pLog.vAddLog("ListDescription laden fehlgeschlagen.", e, "NT.IO.ScriptListDescription.ListDescription.bLoad");
 				return false;
 			}
 		}

@@ -27,7 +27,7 @@ namespace CYTELOR.IO.ScriptListDescription
 			}
 			catch (System.Exception e)
 			{
-				NT.Log.Logdata.pLog.vAddLog("Rechteliste laden fehlgeschlagen.", e, "NT.IO.ScriptListDescription.Rightslist.bLoad");
+				CYTELOR.Log.Logdata.pLog.vAddLog("Rechteliste laden fehlgeschlagen.", e, "NT.IO.ScriptListDescription.Rightslist.bLoad");
 				return false;
 			}
 		}

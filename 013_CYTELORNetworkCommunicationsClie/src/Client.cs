@@ -10,7 +10,7 @@ using CYTELOR.Network.Communications.Interface.DataObjects;
 using CYTELOR.IO.ScriptSave;
 using CYTELOR.Network.Communications.Encryption;
 using System.Runtime.Serialization.Formatters.Binary;
-using NT.Log;
+using Logdata = CYTELOR.Log.Logdata;
 using System.ServiceModel.Description;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Security;

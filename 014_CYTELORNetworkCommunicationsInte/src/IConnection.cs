@@ -13,7 +13,11 @@ namespace CYTELOR.Network.Communications.Interface
     {
         Get = 0x01,
         Set = 0x02,
-        First = 0x04
+        First = 0x04,
+        /// <summary>
+        /// Weitere Teile einer Nachricht an den Server (wie Set).
+        /// </summary>
+        Next = Set
     }
 
     /// <summary>
@@ -23,10 +27,10 @@ namespace CYTELOR.Network.Communications.Interface
     public interface IConnection : IDisposable
     {
         [OperationContract]
-        bool Connect(string publicKey, out byte[] encrypted, ref int language, string id, ref string error, ref int serverBuild, bool bEnableShadowing);
+        bool Connect(string publicKey, out byte[] encrypted, ref int language, string id, out string error, out int serverBuild, bool bEnableShadowing);
 
         [OperationContract]
-        bool Message(byte[] messagePart, bool isFinalPart, out byte[] result, out bool isFinalResultPart, ComDirection dir, string messageID, ref string error);
+        bool Message(byte[] messagePart, bool isFinalPart, out byte[] result, out bool isFinalResultPart, ComDirection dir, string messageID, out string error);
        
         [OperationContract]
         SortedList<string, int> GetVersions();

@@ -18,6 +18,6 @@ namespace CYTELOR.Network.Communications.Interface
         /// <param name="error">gidt an, ob eine exception aufgetreten ist.</param>
         /// <returns>true, wenn Aufruf erfolgreich war</returns>
         [OperationContract]
-        bool Message(string userID, string appName, byte[] data, out byte[] result, ref string error);
+        bool Message(string userID, string appName, byte[] data, ref byte[] result, ref string error);
     }
 }

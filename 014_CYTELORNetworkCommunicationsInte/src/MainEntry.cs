@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CYTELOR.Log;
+using Logdata = CYTELOR.Log.Logdata;
 using CYTELOR.Network.Communications.Encryption;
 using CYTELOR.Network.Communications.Interface.DataObjects;
 using System.Diagnostics;

@@ -94,7 +94,7 @@ namespace BrareVan.ExchangeObjects
       if (tablename.Equals("MODULBESTAND")) return new ExoModulBestand();
       if (tablename.Equals("MODULBUCHUNG")) return new ExoModulBuchung();
       if (tablename.Equals("MODULE")) return new ExoModule();
-      if (tablename.Equals("NACHWEISE_SECONOLD")) return new ExoNachweise_FenviVanOld();
+      if (tablename.Equals("NACHWEISE_FENVIVANOLD")) return new ExoNachweise_FenviVanOld();
       if (tablename.Equals("NAMEADDON")) return new ExoNameAddOn();
       if (tablename.Equals("NSAS")) return new ExoNSAs();
       if (tablename.Equals("NUMBERFORMAT")) return new ExoNumberFormat();

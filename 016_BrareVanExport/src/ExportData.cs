@@ -4,7 +4,8 @@ using System.Collections;
 using CYTELOR.Tools;
 using CYTELOR.IO.ScriptSave;
 using CYTELOR.Database.DynDB;
-using NT.Log;
+using CYTELOR.Log;
+using Logdata = CYTELOR.Log.Logdata;
 
 
 namespace BrareVan.Export

@@ -4,7 +4,8 @@ using System.Text;
 using System.IO;
 using CYTELOR.IO.ScriptSave;
 using BrareVan.Export.RSA;
-using NT.Log;
+using CYTELOR.Log;
+using Logdata = CYTELOR.Log.Logdata;
 
 namespace BrareVan.Export
 { 

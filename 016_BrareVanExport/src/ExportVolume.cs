@@ -210,7 +210,7 @@ namespace BrareVan.Export
                             }
                             byte[] byData = o1.pSave();
                             CryptoRSA rsa = new CryptoRSA();
-                            strHash = rsa.strDecryptHash(strHash, "");
+                            strHash = rsa.strDecryptHash(strHash, "<HASH_KEY>");
 
                             string strNewHash = rsa.strCreateHash(byData, "SHA512");
                             if (strNewHash == null)

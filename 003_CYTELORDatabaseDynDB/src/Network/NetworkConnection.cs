@@ -1,6 +1,6 @@
 using System;
 
-using CYTELOR.Log;
+using Logdata = CYTELOR.Log.Logdata;
 
 namespace CYTELOR.Database.DynDB.Network
 {

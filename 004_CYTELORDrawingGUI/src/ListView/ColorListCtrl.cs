@@ -504,7 +504,7 @@ namespace CYTELOR.Drawing.GUI.ListView
                     m_List.Order.Direction = sOrder;
                 }
                 string s = "";
-                bRet = m_List.bSaveToString(ref s);
+                bRet = m_List.bSaveToString(out s);
                 if (m_SaveList != null)
                     m_List.Spalten = columns;
                 if (!bRet)
@@ -595,11 +595,11 @@ namespace CYTELOR.Drawing.GUI.ListView
                 {
                     ColumnDescription.Textalignment iTextAlign = (ColumnDescription.Textalignment)visibleColumns[j].Textausrichtung;
                     int iHorAlign = (int)HorizontalAlignment.Left;
-                    if (iTextAlign == ColumnDescription.Textalignment.Left)
+                    if (iTextAlign == ColumnDescription.Textalignment.Links)
                         iHorAlign = (int)HorizontalAlignment.Left;
-                    if (iTextAlign == ColumnDescription.Textalignment.Middle)
+                    if (iTextAlign == ColumnDescription.Textalignment.Mitte)
                         iHorAlign = (int)HorizontalAlignment.Center;
-                    if (iTextAlign == ColumnDescription.Textalignment.Right)
+                    if (iTextAlign == ColumnDescription.Textalignment.Rechts)
                         iHorAlign = (int)HorizontalAlignment.Right;
 
                     iInsertColumn(j, visibleColumns[j].strGetColname(iLCID), iHorAlign, visibleColumns[j].Width);

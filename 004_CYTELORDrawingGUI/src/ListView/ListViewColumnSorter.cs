@@ -106,15 +106,15 @@ namespace CYTELOR.Drawing.GUI.ListView
 			if (ColumnToSort >= listviewX.SubItems.Count) return 0;
 			if (ColumnToSort >= listviewY.SubItems.Count) return 0;
 
-			// Path columns are sorted as plain text, the same as strings.
-			if (m_iColtype == ColumnDescription.Fieldtype.FT_STRING ||
-				m_iColtype == ColumnDescription.Fieldtype.FT_FILEPATH  ||
-				m_iColtype == ColumnDescription.Fieldtype.FT_IMAGEPATH)
+			// Memo and bit columns are sorted as plain text, the same as strings.
+			if (m_iColtype == ColumnDescription.Fieldtype.Text ||
+				m_iColtype == ColumnDescription.Fieldtype.Memo  ||
+				m_iColtype == ColumnDescription.Fieldtype.Bit)
 				iCompareResult = string.Compare(listviewX.SubItems[ColumnToSort].Text,listviewY.SubItems[ColumnToSort].Text);
 			else if (listviewX.SubItems[ColumnToSort].Text == string.Empty ||
 			listviewY.SubItems[ColumnToSort].Text == string.Empty)
 				iCompareResult = string.Compare(listviewX.SubItems[ColumnToSort].Text,listviewY.SubItems[ColumnToSort].Text);
-			else if (m_iColtype == ColumnDescription.Fieldtype.FT_DATE)
+			else if (m_iColtype == ColumnDescription.Fieldtype.Datum)
 			{
 				// A value that does not parse as a date makes the pair compare equal instead of
 				// throwing inside the list view's sort.
@@ -129,7 +129,7 @@ namespace CYTELOR.Drawing.GUI.ListView
 					iCompareResult = 0;
 				}
 			}
-			else if (m_iColtype == ColumnDescription.Fieldtype.FT_DOUBLE)
+			else if (m_iColtype == ColumnDescription.Fieldtype.Zahl)
 			{
 				// Same rule as for dates: unparsable numbers compare as equal.
 				try

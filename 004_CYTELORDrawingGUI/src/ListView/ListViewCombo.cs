@@ -7,7 +7,7 @@ namespace CYTELOR.Drawing.GUI.ListView
 	/// Combo box shown over a list view sub-item to edit it in place; it hides itself on Enter,
 	/// Escape, a new selection or losing focus.
 	/// </summary>
-	internal class ListViewCombo : ComboBox
+	internal class ListViewCombo : System.Windows.Forms.ComboBox
 	{
 		public ListViewCombo ()
 		{

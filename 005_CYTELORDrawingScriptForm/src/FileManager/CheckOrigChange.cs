@@ -4,7 +4,7 @@ using CYTELOR.IO.CacheManagement;
 using CYTELOR.IO.ScriptSave;
 using CYTELOR.IO.Files.Interfaces;
 using BrareVan.Export.Interfaces;
-using NT.Log.Logfiles;
+using CYTELOR.Log;
 using System.Windows.Forms;
 using System.Web;
 using CYTELOR.Database.DynDB;

@@ -1,6 +1,6 @@
 using System;
 using System.Reflection;
-using CYTELOR.Log;
+using Logdata = CYTELOR.Log.Logdata;
 
 namespace CYTELOR.Network.Communications.Interface.Communication
 {

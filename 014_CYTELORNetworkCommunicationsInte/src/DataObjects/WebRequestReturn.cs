@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Xml.Serialization;
 using System.IO;
-using CYTELOR.Log;
+using Logdata = CYTELOR.Log.Logdata;
 
 namespace CYTELOR.Network.Communications.Interface.DataObjects
 {

@@ -1,7 +1,7 @@
 using System;
 using CYTELOR.IO.ScriptSave;
-using CYTELOR.Log;
-using CYTELOR.Database.DynDB.ConObjectGenerator;
+using Logdata = CYTELOR.Log.Logdata;
+using static CYTELOR.Database.DynDB.ConObjectGenerator;
 
 namespace BrareVan.Export.DBExporter
 {

@@ -31,7 +31,7 @@ namespace BrareVan.Export.DBExporter
         /// Returns SQLServer when no "DBType" entry exists. Otherwise the stored integer is cast to
         /// DBType as it stands.
         /// </summary>
-        public Database.DynDB.ConObjectGenerator.DBType iDBType
+        public CYTELOR.Database.DynDB.ConObjectGenerator.DBType iDBType
         {
             get
             {
@@ -39,11 +39,11 @@ namespace BrareVan.Export.DBExporter
 
                 if (nParam == null)
                 {
-                    return Database.DynDB.ConObjectGenerator.DBType.SQLServer;
+                    return CYTELOR.Database.DynDB.ConObjectGenerator.DBType.SQLServer;
                 }
                 else
                 {
-                    return (Database.DynDB.ConObjectGenerator.DBType)nParam.iGet(1);
+                    return (CYTELOR.Database.DynDB.ConObjectGenerator.DBType)nParam.iGet(1);
 
                 }
             }

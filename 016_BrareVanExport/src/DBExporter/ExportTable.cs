@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using CYTELOR.IO.ScriptSave;
-using CYTELOR.Database.DynDB.ConObjectGenerator;
+using static CYTELOR.Database.DynDB.ConObjectGenerator;
 
 namespace BrareVan.Export.DBExporter
 {

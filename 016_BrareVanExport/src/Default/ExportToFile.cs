@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using CYTELOR.IO.ScriptSave;
-using CYTELOR.Log;
+using Logdata = CYTELOR.Log.Logdata;
 using CYTELOR.Database.DynDB;
 
 namespace BrareVan.Export.Default
@@ -214,7 +214,7 @@ namespace BrareVan.Export.Default
             {
                 SSO obj = new SSO("");
 
-                if (!obj.bLoadFromString(nData.strGet(i)))
+                if (!obj.bLoadFromString(nData.strGet(i.ToString())))
                 {
                     Logdata.pLog.vAddLog("Fehler beim Laden eines Datensatzes.\r\n" + obj.strError, 10, "BrareVan.Export.Default.ExportToFile");
                     return false;
@@ -279,7 +279,7 @@ namespace BrareVan.Export.Default
             {
                 SSO obj = new SSO("");
 
-                if (!obj.bLoadFromString(nData.strGet(i)))
+                if (!obj.bLoadFromString(nData.strGet(i.ToString())))
                 {
                     Logdata.pLog.vAddLog("Fehler beim Laden eines Datensatzes.\r\n" + obj.strError, 10, "BrareVan.Export.Default.ExportToFile");
                     return false;

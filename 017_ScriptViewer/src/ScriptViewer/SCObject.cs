@@ -2,7 +2,7 @@ using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using NT.Log.Logdata;
+using CYTELOR.Log.Logdata;
 using CYTELOR.IO.ScriptSave;
 using CYTELOR.IO.ScriptSave.Document.FieldCommands;
 

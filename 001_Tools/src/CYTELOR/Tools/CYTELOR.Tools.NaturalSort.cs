@@ -144,13 +144,13 @@ namespace CYTELOR.Tools
                             iMatchResult *= iMultibly;
                         }
 
-                        // count leading zeros
-                        if (c1 == '0')
+                        // count leading zeros (the padding of the shorter number does not count)
+                        if (c1 == '0' && i1 >= p1)
                             zeroCount1++;
                         else
                             zeroCount1 = 0;
 
-                        if (c2 == '0')
+                        if (c2 == '0' && i2 >= p2)
                             zeroCount2++;
                         else
                             zeroCount2 = 0;

@@ -64,7 +64,8 @@ namespace CYTELOR.Drawing.GUI.ListView.TreeList
         protected override ControlCollection CreateControlsInstance()
         {
             // This runs while the base Control constructor executes, so Items exists before the
-            // TreeListCtrl constructor body and wraps base.Items.
+            // TreeListCtrl constructor body. Under Mono base.Items is not made yet at this point;
+            // the constructor wraps it again.
             _items = new TreeListCollection<TreeListItem>(this);
             _items.ItemsBase = base.Items;
             _items.UpdateItems += UpdateItems;
@@ -122,6 +123,7 @@ namespace CYTELOR.Drawing.GUI.ListView.TreeList
 
         public TreeListCtrl()
         {
+            _items.ItemsBase = base.Items;
             InitializeComponent();
 
             this.DoubleBuffered = true;
