@@ -133,9 +133,9 @@ namespace Examples
             }
             if (cmd == "delete")
             {
-                if (!Files.bDelete(args[3], SaveTarget.DEFAULT, true))
+                if (!((IFiles)files).bDelete(args[3], SaveTarget.DEFAULT, true))
                 {
-                    Console.Error.WriteLine("nicht geloescht: " + args[3]);
+                    Console.Error.WriteLine(files.strError);
                     return 1;
                 }
                 Console.WriteLine("geloescht: " + args[3]);
