@@ -18,6 +18,8 @@ namespace Examples
                 Console.Error.WriteLine("Aufruf: dyndb <config> query|exec \"<sql>\" [abschnitt]");
                 return 2;
             }
+            // Fehler aus dem Log (z.B. beim Öffnen der Verbindung) mit ausgeben
+            CYTELOR.Log.Logdata.pLog.OnLog += (dt, text, level, kategorie) => { if (level <= 10) Console.Error.WriteLine("Log: " + text); };
             SSO o = new SSO("Config");
             o.bIni = true;
             if (!o.bLoad(args[0]))

@@ -104,13 +104,10 @@ namespace Examples
             pSplash.iFadeInTime = 1000;
             pSplash.strText = "CYTELOR\\nwird gestartet ...";
             pSplash.iTextposition = Splash.TextPosition.HCENTER | Splash.TextPosition.BOTTOM;
-            DateTime dtStart = DateTime.Now;
             pSplash.vShow();
-            // Der Splash läuft auf seinem eigenen Thread und schließt sich selbst.
-            System.Threading.Thread.Sleep(200);
-            while (pSplash.bIsBusy)
-                System.Threading.Thread.Sleep(50);
-            Console.WriteLine("Splash geschlossen nach " + (int)(DateTime.Now - dtStart).TotalMilliseconds + " ms");
+            // Der Splash läuft auf seinem eigenen Thread und schließt sich nach 1 + 3 s selbst.
+            System.Threading.Thread.Sleep(5000);
+            Console.WriteLine("Splash gezeigt");
             return 0;
         }
 
@@ -217,7 +214,7 @@ namespace Examples
             pRoot.AddProperty(new PBool("Aktiv", true));
             pRoot.AddProperty(new PInt("Gehalt", pRows.Count > 0 && pRows[0].Length > 2 ? int.Parse(pRows[0][2]) : 0));
             pRoot.AddProperty(new PCombobox(new[] { "Einkauf", "Verkauf", "Lager", "Leitung" }, "Abteilung", pRows.Count > 0 && pRows[0].Length > 3 ? pRows[0][3] : "", false));
-            pRoot.AddProperty(new PColor("Farbe", Color.SteelBlue));
+            pRoot.AddProperty(new PColor("Farbe", Color.SteelBlue, "Darstellung", "Farbe der Zeile", "FARBE"));
             PParent pAddress = new PParent("Anschrift", "Person", "Wohnort");
             pAddress.AddProperty(new PString("Ort", "Berlin"));
             pAddress.AddProperty(new PMaskedField("PLZ", "10115"));

@@ -309,9 +309,7 @@ namespace CYTELOR.IO.ScriptSave
 			try
 			{
 				byte[] data;
-				if (m_bXML || m_bIni)
-					data = new UTF8Encoding(false).GetBytes(strSaveText());
-				else if (m_bBinary)
+				if (m_bBinary && !m_bXML && !m_bIni)
 					data = pSaveBinary();
 				else
 					data = new UTF8Encoding(false).GetBytes(strSaveText());
