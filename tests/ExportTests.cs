@@ -300,6 +300,7 @@ namespace Tests
             {
                 Assert.True(dst.bAddNewRow());
                 Assert.True(row.Get(ref dst));
+                Assert.True(dst.bSmallUpdate());
             }
             Assert.True(dst.bUpdate(), dst.strError);
             dst.Dispose();

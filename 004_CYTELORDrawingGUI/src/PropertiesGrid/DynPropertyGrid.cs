@@ -199,7 +199,8 @@ namespace CYTELOR.Drawing.GUI.PropertiesGrid
         /// <summary>
         /// Builds one descriptor per child entry so the grid shows the children and not this
         /// object's CLR properties; both branches make the same descriptor. The call to
-        /// pGetValue().GetType() throws if a child value is null.
+        /// pGetValue().GetType() throws if a child value is null. The index keeps the names
+        /// unique, since Mono's grid looks the child descriptors up by name.
         /// </summary>
         protected virtual PropertyDescriptorCollection GetFriendlyProperties(Attribute[] attributes)
         {
@@ -213,13 +214,13 @@ namespace CYTELOR.Drawing.GUI.PropertiesGrid
                 if (pChild.bIsDataProperty)
                 {
                     // Add bare PropTree Property
-                    PropDescriptor d = new PropDescriptor(TypeDescriptor.CreateProperty(GetType(), "PropertyFunktion", pChild.pGetValue().GetType(), null), pChild);
+                    PropDescriptor d = new PropDescriptor(TypeDescriptor.CreateProperty(GetType(), "PropertyFunktion" + i, pChild.pGetValue().GetType(), null), pChild);
                     oDynamic.Add(d);
                 }
                 else
                 {
                     // Add dynamic PropTree Property
-                    PropDescriptor d = new PropDescriptor(TypeDescriptor.CreateProperty(GetType(), "PropertyFunktion", pChild.pGetValue().GetType(), null), pChild);
+                    PropDescriptor d = new PropDescriptor(TypeDescriptor.CreateProperty(GetType(), "PropertyFunktion" + i, pChild.pGetValue().GetType(), null), pChild);
                     oDynamic.Add(d);
                 }
             }

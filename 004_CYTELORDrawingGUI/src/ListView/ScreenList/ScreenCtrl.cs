@@ -87,7 +87,11 @@ namespace CYTELOR.Drawing.GUI.ListView.ScreenList
 			//resize speicher und array aber erst am ende !!
 			Size test = new Size(m_Columns.Size.Width + 1, m_Columns.Size.Height + m_Items.Size.Height + 1);
 			if(!this.Size.Equals(test))
+			{
 				this.Size = test;	
+				// Mono zeichnet die neu hinzugekommene Fläche nicht von selbst neu.
+				Invalidate();
+			}
 
 			// The bitmap covers only the clip rectangle; the transform below shifts control
 			// coordinates so the clip origin lands at the bitmap origin.
