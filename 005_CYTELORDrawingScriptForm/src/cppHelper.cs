@@ -35,7 +35,7 @@ namespace CYTELOR.Drawing.ScriptForm
 				else
 				{
 					Files files = new Files();
-					byte[] array = files.pLoad(filename);
+					byte[] array = files.pLoadProgdataFile(filename, source);
 					if (array == null)
 					{
 						CYTELOR.Log.Logdata.pLog.vAddLog("Datei laden fehlgeschlagen.\r\n" + files.strError, 10, "CYTELOR.Drawing.ScriptForm.CppHelper.pGetFile");
