@@ -23,7 +23,7 @@ namespace Examples
     /// gui [&lt;liste.lst&gt;] [&lt;daten.csv&gt;]: ein Fenster mit den Controls aus 004, gefüllt aus der
     /// Listenbeschreibung (ohne Angabe wird eine aus der Kopfzeile der Daten erzeugt) und den Zeilen
     /// der CSV-Datei (Semikolon, erste Zeile = DB-Namen; ohne Angabe Beispieldaten).
-    /// gui login | password [&lt;mindestlänge&gt;] | message [&lt;regkey&gt;] | splash [&lt;bild&gt;]:
+    /// gui login | password [&lt;mindestlänge&gt;] | message [&lt;übersetzungsdatei&gt;] | splash [&lt;bild&gt;]:
     /// öffnet den Dialog und gibt aus, was er liefert.
     /// </summary>
     internal static class GuiExample
@@ -46,7 +46,7 @@ namespace Examples
             {
                 case "login": return iLogin();
                 case "password": return iPassword(args.Length > 1 ? int.Parse(args[1]) : 8);
-                case "message": return iMessage(args.Length > 1 ? args[1] : "HKEY_CURRENT_USER\\Software\\CYTELOR\\Examples");
+                case "message": return iMessage(args.Length > 1 ? args[1] : null);
                 case "splash": return iSplash(args.Length > 1 ? args[1] : null);
             }
             string strList = null, strData = null;
@@ -87,9 +87,12 @@ namespace Examples
             return 0;
         }
 
-        private static int iMessage(string strRegKey)
+        private static int iMessage(string strTransFile)
         {
-            MessageBoxOwn.strRegKey = strRegKey;
+            if (strTransFile != null && !CYTELOR.Language.TextTranslator.Trans.bLoad(strTransFile))
+                Console.Error.WriteLine("Übersetzungsdatei nicht geladen: " + strTransFile);
+            // Die Antwort wird gemerkt, wenn "nicht wieder anzeigen" angehakt ist.
+            MessageBoxOwn.strRegKey = "HKEY_CURRENT_USER\\Software\\CYTELOR\\Examples";
             DialogResult r = MessageBoxOwn.ShowDialogYesNoCancel("Beispiel", "Sollen die Änderungen gespeichert werden?", 0, 1, true);
             Console.WriteLine("Ergebnis: " + r + " (" + MessageBoxOwn.strGetResultText((int)r) + ")");
             return 0;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading;
+using CYTELOR.Database.DynDB;
 using CYTELOR.IO.Files;
 using CYTELOR.IO.Files.Interfaces;
 using CYTELOR.Network.Communications.Client;
@@ -10,7 +11,7 @@ using CYTELOR.Network.Communications.Interface.Callback;
 namespace Examples
 {
     /// <summary>
-    /// network &lt;uri|Ordner mit Connection.cfg&gt; ping | files put|get|list|delete|info ... | notify | text &lt;Nachricht&gt;
+    /// network &lt;uri|Ordner mit Connection.cfg&gt; ping | progress | files put|get|list|delete|info ... | notify | text &lt;Nachricht&gt; | db &lt;SQL&gt;
     /// gegen den App-Server-Stand-in (stubs/AppServer).
     /// </summary>
     internal static class NetworkExample
@@ -19,10 +20,23 @@ namespace Examples
         {
             if (args.Length < 2)
             {
-                Console.Error.WriteLine("Aufruf: network <net.tcp-Uri|Ordner mit Connection.cfg> ping|notify|text <Nachricht>|files put <Datei> [<Name>]|files get <Name> [<Datei>|temp]|files list [<Ordner> [<Filter>]]|files delete <Name>|files info <Name>");
+                Console.Error.WriteLine("Aufruf: network <net.tcp-Uri|Ordner mit Connection.cfg> ping|progress|notify|text <Nachricht>|db <SQL>|files put <Datei> [<Name>]|files get <Name> [<Datei>|temp]|files list [<Ordner> [<Filter>]]|files delete <Name>|files info <Name>");
                 return 2;
             }
+            if (args[1] == "text")
+            {
+                // WinForms wie in einem Fensterprogramm vor der Verbindung starten: unter Mono laedt der erste
+                // Zugriff UIAutomationWinforms nach, und im Rueckruf wuerde der Client diese Assembly beim
+                // Server anfragen, waehrend Monos Empfangsthread im Rueckruf steckt (Verklemmung)
+                System.Windows.Forms.Application.EnableVisualStyles();
+            }
             Client client = Client.pClient;
+            if (args[1] == "progress")
+            {
+                // Fortschrittsdialog (DlgProgress) waehrend des Verbindungsaufbaus; bConnect meldet seine Schritte hinein
+                client.vShowProgress("Verbindungsaufbau", 3);
+                Thread.Sleep(1000);
+            }
             bool bOk = args[0].Contains("://")
                 ? client.bConnect(new List<string> { args[0] }, "StandIn", null, null)
                 : Client.bConnectToServer("StandIn", args[0], "Examples");
@@ -36,6 +50,10 @@ namespace Examples
             {
                 switch (args[1])
                 {
+                    case "progress":
+                        client.vSetProgressStep("Verbunden mit " + client.strConnectedAddress, 3);
+                        Thread.Sleep(args.Length > 2 ? int.Parse(args[2]) : 2000);
+                        return 0;
                     case "ping":
                         Console.WriteLine(client.bPing() ? "ping ok" : "ping fehlgeschlagen: " + client.strError);
                         return 0;
@@ -53,6 +71,8 @@ namespace Examples
                         return 0;
                     case "files":
                         return iFiles(args);
+                    case "db":
+                        return iDB(args);
                 }
                 Console.Error.WriteLine("Unbekannter Befehl " + args[1]);
                 return 2;
@@ -61,6 +81,44 @@ namespace Examples
             {
                 client.vClose();
             }
+        }
+
+        /// <summary>
+        /// DynDB im Netzwerkmodus: ein SELECT zeigt die Zeilen, jede andere Anweisung wird ausgefuehrt
+        /// </summary>
+        private static int iDB(string[] args)
+        {
+            ConObjectGenerator.pGen.vSetNetworkClient(Client.pClient);
+            using (DynDataset ds = new DynDataset())
+            {
+                string sql = args[2];
+                if (!sql.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase))
+                {
+                    if (!ds.bExecuteSQL(sql))
+                    {
+                        Console.Error.WriteLine(ds.strError);
+                        return 1;
+                    }
+                    Console.WriteLine("ausgefuehrt");
+                    return 0;
+                }
+                if (!ds.bInit(sql))
+                {
+                    Console.Error.WriteLine(ds.strError);
+                    return 1;
+                }
+                string[] cols = new string[ds.iColcount];
+                for (int i = 0; i < cols.Length; i++) cols[i] = ds.strGetColname(i);
+                Console.WriteLine(string.Join("\t", cols));
+                for (; !ds.bEOF; ds.vMoveNext())
+                {
+                    for (int i = 0; i < cols.Length; i++) cols[i] = ds.strGet(i);
+                    Console.WriteLine(string.Join("\t", cols));
+                }
+                Console.WriteLine(ds.iRowcount + " Zeilen");
+                ds.vClose();
+            }
+            return 0;
         }
 
         private static int iFiles(string[] args)

@@ -320,6 +320,7 @@ namespace CYTELOR.Drawing.ScriptForm
             p.iPagenumber = pagenumber;
             p.szPagesize = page;
             p.strPagename = pagename;
+            p.strID = pageID;
             pagenumber--;
             // An attachment with an existing ID replaces the old one and does not enter m_Pages.
             if (bIsAttachment)

@@ -57,7 +57,8 @@ namespace AppServer
             {
             }
             m_pLogic = new StandInLogic();
-            m_pLogic.bInitFirst(null, new ConfigData { strUserID = id, strServerUrl = OperationContext.Current.EndpointDispatcher.EndpointAddress.Uri.ToString() });
+            // die Datenbank-Einstellung liegt wie beim Server als FenviVan.cfg in den Configdaten (DynDataset.bSetTempDBPart)
+            m_pLogic.bInitFirst(null, new ConfigData { strUserID = id, strServerUrl = OperationContext.Current.EndpointDispatcher.EndpointAddress.Uri.ToString(), pFenviVanConfig = Program.pDBConfig, strDefaultDBPart = "Database" });
             OperationContext.Current.Channel.Closed += (s, e) => vEnd();
             OperationContext.Current.Channel.Faulted += (s, e) => vEnd();
             lock (pSessions)

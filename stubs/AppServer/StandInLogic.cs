@@ -1,10 +1,11 @@
 // STAND-IN (Applikationsserver, siehe Program.cs): die Logik, die der Stand-in je Verbindung hostet.
 // Abgeleitet von 014 MainEntry; "gmr.<Interface>.<Methode>" wird ueber GMRHolder an die
-// Empfaenger verteilt, Parameter und Ergebnis (GenericResult) reisen per BinaryFormatter.
+// Empfaenger verteilt (IFiles, IUser, INetworkConnection), Parameter und Ergebnis (GenericResult) reisen per BinaryFormatter.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
+using CYTELOR.Database.DynDB.Network;
 using CYTELOR.IO.Files.Interfaces;
 using CYTELOR.Log.Logdata;
 using CYTELOR.Network.Communications.Encryption;
@@ -19,6 +20,7 @@ namespace AppServer
     {
         private readonly Dictionary<string, GMRHolder> m_pHolders = new Dictionary<string, GMRHolder>();
         private string m_strError = "";
+        private NetworkDB m_pDB;
 
         public override string strError
         {
@@ -29,6 +31,11 @@ namespace AppServer
         {
             m_pHolders["IFiles"] = new GMRHolder(typeof(IFiles), new FileStore(Program.strFileStore), false);
             m_pHolders["IUser"] = new GMRHolder(typeof(IUser), new UserPush(), false);
+            if (Program.strConnectionString != "")
+            {
+                m_pDB = new NetworkDB(Program.strConnectionString);
+                m_pHolders["INetworkConnection"] = new GMRHolder(typeof(INetworkConnection), m_pDB, false);
+            }
             return true;
         }
 
@@ -128,6 +135,7 @@ namespace AppServer
 
         public override void vCloseDBConnections()
         {
+            if (m_pDB != null) m_pDB.vCloseAll();
         }
     }
 }

@@ -176,7 +176,7 @@ namespace CYTELOR.Drawing.ScriptForm.DrawElemente
 
         /// <summary>
         /// Zeichnen eines Rechtecks an der angegebenen Position
-        /// Einheiten sind in 1/100mm
+        /// Einheiten sind in mm
         /// die Konvertierung zu UnitPixel wird vollzogen
         /// </summary>
         public override void vDrawRectangle(PointF pos, SizeF size, CScriptFormObject o)
@@ -336,8 +336,8 @@ namespace CYTELOR.Drawing.ScriptForm.DrawElemente
                            
 
             // eigentliche Position in Pixel
-            PointF endpos2 = this.ptUnitToScreen(pos);
-            size = this.ptUnitToScreen(size);
+            PointF endpos2 = this.ptUnitToScreen(pos.X * 100, pos.Y * 100);
+            size = this.ptUnitToScreen(new SizeF(size.Width * 100, size.Height * 100));
 
             System.Drawing.Pen pen = new System.Drawing.Pen(col);
             RectangleF rctScreen2 = new RectangleF(endpos2, size);

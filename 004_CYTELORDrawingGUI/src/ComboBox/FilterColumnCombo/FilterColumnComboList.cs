@@ -154,7 +154,8 @@ namespace CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo
         public void vCalcHeight(int iSpaceMax)
         {
             int iRows = Math.Min(Math.Max(m_pList.Rows.Count, 1), m_pCombo.MaxDropDownItems);
-            int iHeight = iRows * m_pList.RowTemplate.Height + 4;
+            int iRowHeight = m_pList.Rows.Count > 0 ? m_pList.Rows[0].Height : m_pList.RowTemplate.Height;
+            int iHeight = iRows * iRowHeight + 4;
             if (m_pFilter.Visible)
                 iHeight += m_pFilter.Height;
             if (iHeight > iSpaceMax)

@@ -459,6 +459,9 @@ namespace CYTELOR.Drawing.GUI.ListView.TreeList
 
 
             vDrawText(e, posx, item);
+            // Mono gives all cells of a row the same Graphics; without this the clip hides the
+            // other columns.
+            e.Graphics.ResetClip();
         }
 
         internal void vDrawCross(DrawListViewSubItemEventArgs e, int pos, TreeListItem item)

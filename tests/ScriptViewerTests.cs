@@ -1,0 +1,100 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CYTELOR.Drawing.ScriptForm;
+using ScriptViewer;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The program's start (017 FormViewer) on a form file written by 005's own save code.
+    /// </summary>
+    public class ScriptViewerTests
+    {
+        private static string strForm()
+        {
+            CScriptDocument doc = ScriptFormSample.pCreate();
+            CScriptFormPage p2 = doc.pAddPage(new SizeF(210, 297), 2, "Seite 2", Guid.NewGuid().ToString(), false);
+            ScriptFormSample.pAdd(p2, CScriptFormObject.objecttype.TEXT, 20, 20, 100, 10, "Zweite Seite");
+            string file = ScriptFormSample.strTemp("form.SC2");
+            Assert.True(doc.bSave(file));
+            return file;
+        }
+
+        private static FormViewer pOpen(string file)
+        {
+            FormViewer frm = new FormViewer();
+            frm.Show();
+            Assert.True(frm.bLoad(file));
+            Application.DoEvents();
+            return frm;
+        }
+
+        [Fact]
+        public void Open_ShowsThePagesOfTheForm()
+        {
+            using (FormViewer frm = pOpen(strForm()))
+            {
+                Assert.Equal(new object[] { "Antrag", "Seite 2" }, frm.m_cbPages.Items.Cast<object>());
+                Assert.Equal("Antrag", frm.m_pView.pDocument.pCurrentPage.strPagename);
+                Assert.True(frm.m_pView.Height > 0);
+                frm.m_cbPages.SelectedIndex = 1;
+                Assert.Equal("Zweite Seite", frm.m_pView.pDocument.pCurrentPage.pObjects[0].Text);
+            }
+        }
+
+        [Fact]
+        public void ZoomButtons_ChangeTheZoom()
+        {
+            using (FormViewer frm = pOpen(strForm()))
+            {
+                int w = frm.m_pView.Width;
+                frm.m_pBar.Items["ZoomIn"].PerformClick();
+                Assert.True(frm.m_pView.Width > w);
+                frm.m_pBar.Items["ZoomOut"].PerformClick();
+                frm.m_pBar.Items["ZoomOut"].PerformClick();
+                Assert.True(frm.m_pView.Width < w);
+            }
+        }
+
+        [Fact]
+        public void EditButton_TogglesEditMode()
+        {
+            using (FormViewer frm = pOpen(strForm()))
+            {
+                frm.m_pBar.Items["Edit"].PerformClick();
+                Assert.True(frm.m_pView.bEditMode);
+                frm.m_pBar.Items["Edit"].PerformClick();
+                Assert.False(frm.m_pView.bEditMode);
+            }
+        }
+
+        [Fact]
+        public void Save_WritesAFileThatLoadsBack()
+        {
+            string copy = ScriptFormSample.strTemp("copy.SC2");
+            using (FormViewer frm = pOpen(strForm()))
+                Assert.True(frm.bSave(copy));
+            using (FormViewer frm = pOpen(copy))
+            {
+                Assert.Equal(2, frm.m_pView.pDocument.pPages.Count);
+                Assert.Equal("Urlaubsantrag", frm.m_pView.pDocument.pPages[0].pObjects[0].Text);
+            }
+        }
+
+        [Fact]
+        public void MissingFile_GivesTheLoadMessage()
+        {
+            using (FormViewer frm = new FormViewer())
+            {
+                string file = Path.Combine(Path.GetTempPath(), "fehlt_" + Guid.NewGuid().ToString("N") + ".SC2");
+                Assert.False(frm.bLoad(file));
+                Assert.Equal("Fehler beim Laden der Datei '" + file + "'", frm.m_strError);
+                Assert.Null(frm.m_pView.pDocument);
+            }
+        }
+    }
+}
