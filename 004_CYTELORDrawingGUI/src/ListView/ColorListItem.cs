@@ -37,10 +37,12 @@ namespace CYTELOR.Drawing.GUI.ListView
         /// </summary>
         public void vSetColor(Color bk, Color fg, int flags)
         {
+            // The alpha only marks "keep"; the colour itself is drawn opaque (Mono draws alpha 0
+            // as transparent).
             if (bk.A != 0xFF)
-                BackColor = bk;
+                BackColor = Color.FromArgb(0xFF, bk);
             if (fg.A != 0xFF)
-                ForeColor = fg;
+                ForeColor = Color.FromArgb(0xFF, fg);
             m_iFlags = flags;
         }
     }
