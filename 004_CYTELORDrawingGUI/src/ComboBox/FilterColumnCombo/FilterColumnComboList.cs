@@ -23,6 +23,7 @@ namespace CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo
         /// </summary>
         private List<int> m_iRowItems = new List<int>();
         private bool m_bExpand = false;
+        private bool m_bFilter = false;
 
         public FilterColumnComboList(FilterColumnCombo combo)
         {
@@ -80,10 +81,11 @@ namespace CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo
                 if (value)
                 {
                     Owner = m_pCombo.FindForm();
-                    m_pFilter.Visible = m_pCombo.iType == FilterColumnCombo.ComboTypes.Filter;
+                    m_bFilter = m_pCombo.iType == FilterColumnCombo.ComboTypes.Filter;
+                    m_pFilter.Visible = m_bFilter;
                     // Ohne Auswahl filtert der schon getippte Text.
                     string strFilter = "";
-                    if (m_pFilter.Visible && m_pCombo.SelectedIndex < 0)
+                    if (m_bFilter && m_pCombo.SelectedIndex < 0)
                         strFilter = m_pCombo.Text;
                     if (m_pFilter.Text != strFilter)
                         m_pFilter.Text = strFilter;
@@ -118,7 +120,7 @@ namespace CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo
         {
             m_pList.Rows.Clear();
             m_iRowItems.Clear();
-            string strFilter = m_pFilter.Visible ? m_pFilter.Text : "";
+            string strFilter = m_bFilter ? m_pFilter.Text : "";
             for (int i = 0; i < m_pItems.Count; i++)
             {
                 if (strFilter != "" && !m_pItems[i].bIsInFilter(strFilter, m_pCombo.iFilterType))
@@ -156,7 +158,7 @@ namespace CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo
             int iRows = Math.Min(Math.Max(m_pList.Rows.Count, 1), m_pCombo.MaxDropDownItems);
             int iRowHeight = m_pList.Rows.Count > 0 ? m_pList.Rows[0].Height : m_pList.RowTemplate.Height;
             int iHeight = iRows * iRowHeight + 4;
-            if (m_pFilter.Visible)
+            if (m_bFilter)
                 iHeight += m_pFilter.Height;
             if (iHeight > iSpaceMax)
                 iHeight = iSpaceMax;
@@ -171,7 +173,7 @@ namespace CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo
         public void vSetEditFocus()
         {
             Activate();
-            if (m_pFilter.Visible)
+            if (m_bFilter)
             {
                 m_pFilter.Focus();
                 m_pFilter.SelectAll();

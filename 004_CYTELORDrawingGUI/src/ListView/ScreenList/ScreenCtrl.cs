@@ -59,6 +59,7 @@ namespace CYTELOR.Drawing.GUI.ListView.ScreenList
 			get { return m_Items; }
 			internal set 
 			{ 
+				m_Items = value;
 				vSetSort();
 				vMeasure();
 				m_pParent.Invalidate();
