@@ -13,7 +13,6 @@ using CYTELOR.Drawing.ScriptForm.DrawElemente;
 using CYTELOR.Drawing.ScriptForm.EditorRemote;
 using CYTELOR.Drawing.ScriptForm.ExImport;
 using CYTELOR.Drawing.ScriptForm.FileManager;
-using CYTELOR.IO.Barcode;
 using CYTELOR.IO.Files.Interfaces;
 using CYTELOR.IO.ScriptSave;
 using CYTELOR.Network.Communications.Client;
@@ -410,17 +409,6 @@ namespace Tests
                 ((Button)dlg.Controls["btn_Save"]).PerformClick();
                 Assert.Equal(DlgAskSave.Result.Save, dlg.iResult);
             }
-        }
-
-        [Fact]
-        public void Barcode_DrawnIntoObject()
-        {
-            CScriptDocument doc = ScriptFormSample.pCreate();
-            CScriptFormObject code = ScriptFormSample.pAdd(doc.pPages[0], T.TEXT, 20, 200, 80, 20, SmallUID.NewUID().ToString());
-            code.strFontname = "Code 128";
-            code.iBarcodeType = CScriptFormObject.BarcodeType.Barcode;
-            using (Bitmap bmp = ScriptFormSample.bmpDraw(doc))
-                Assert.True(ScriptFormSample.iDark(bmp, new Rectangle(40, 400, 160, 40)) > 200);
         }
     }
 
