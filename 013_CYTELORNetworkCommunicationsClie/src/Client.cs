@@ -1020,7 +1020,18 @@ namespace CYTELOR.Network.Communications.Client
                             }
                             this.m_pConnection.Credentials.ServiceCertificate.Authentication.CertificateValidationMode = mode;
                         }
-                        this.m_pChannel = this.m_pConnection.CreateChannel();
+                        // Mono: die NetTcpBinding-Factory setzt beim Öffnen einen TransactionScope und gibt ihn nie frei
+                        // (auch wenn CreateChannel danach scheitert); ohne Zurücksetzen hängt danach jede lokale
+                        // DB-Verbindung dieses Threads an dieser Transaktion
+                        System.Transactions.Transaction pAmbient = System.Transactions.Transaction.Current;
+                        try
+                        {
+                            this.m_pChannel = this.m_pConnection.CreateChannel();
+                        }
+                        finally
+                        {
+                            System.Transactions.Transaction.Current = pAmbient;
+                        }
                         
                         
                         

@@ -24,13 +24,11 @@ namespace CYTELOR.IO.ScriptSave
 		public string strName
 		{
 			get { return m_strName; }
-			set { m_strName = value ?? ""; }
 		}
 
 		public List<object> pParameter
 		{
 			get { return m_pParameter; }
-			set { m_pParameter = value ?? new List<object>(); }
 		}
 
 		/// <summary>Vergleicht den Namen ohne Beachtung der Groß-/Kleinschreibung.</summary>

@@ -56,7 +56,6 @@ namespace CYTELOR.IO.ScriptSave
 		public string strError
 		{
 			get { return m_strError; }
-			set { m_strError = value ?? ""; }
 		}
 
 		public bool bBinary
