@@ -6,6 +6,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Windows.Forms;
 using CYTELOR.Database.DynDB;
 using CYTELOR.IO.Files;
 using CYTELOR.IO.Files.Interfaces;
@@ -194,6 +195,71 @@ namespace Tests
                 m_pClient.OnConnectionClosed = null;
                 admin.vClose();
             }
+        }
+
+        /// <summary>
+        /// Wartet hoechstens 10 s auf ein offenes Fenster (der Client zeigt es in einem eigenen Thread)
+        /// </summary>
+        private static Form pWaitForm(Func<Form, bool> match)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (match(f)) return f;
+                }
+                catch (InvalidOperationException)
+                {
+                    // Liste waehrend des Durchlaufs geaendert
+                }
+                Thread.Sleep(100);
+            }
+            return null;
+        }
+
+        [Fact]
+        public void ServerPush_TextmessageInMessageBox()
+        {
+            // WinForms vor der Verbindung starten (README, Network)
+            Application.EnableVisualStyles();
+            vConnect();
+            // die MessageBox haelt den Empfangsthread der Verbindung, bis sie zu ist: ein eigener Thread schliesst sie
+            Form box = null;
+            Thread closer = new Thread(() =>
+            {
+                box = pWaitForm(f => f.Text == "Info");
+                if (box != null) box.BeginInvoke((MethodInvoker)box.Close);
+            });
+            closer.IsBackground = true;
+            closer.Start();
+            Assert.Equal(true, m_pClient.pGenSend("IUser", "bSendMessageToUser", "test", "Hallo", new List<string> { m_pClient.strUserID }));
+            Assert.True(closer.Join(15000));
+            Assert.NotNull(box);
+            for (int i = 0; i < 50 && box.Visible; i++) Thread.Sleep(100);
+            Assert.False(box.Visible);
+            Assert.True(m_pClient.bPing());
+        }
+
+        [Fact]
+        public void ProgressDialog_ShowsConnectSteps_ClosesWithConnection()
+        {
+            m_pClient.vShowProgress("Verbindungsaufbau", 3);
+            Form dlg = pWaitForm(f => f.Name == "DlgProgress");
+            Assert.NotNull(dlg);
+            vConnect();
+            Control text = dlg.Controls["edt_Text"];
+            string s = "";
+            for (int i = 0; i < 50 && !s.Contains("Connecting to " + m_pSrv.strUri); i++)
+            {
+                Thread.Sleep(100);
+                s = (string)dlg.Invoke((Func<string>)(() => text.Text));
+            }
+            Assert.StartsWith("Verbindungsaufbau", s);
+            Assert.Contains("Connecting to " + m_pSrv.strUri, s);
+            m_pClient.vClose();
+            for (int i = 0; i < 50 && dlg.Visible; i++) Thread.Sleep(100);
+            Assert.False(dlg.Visible);
         }
 
         [Fact]

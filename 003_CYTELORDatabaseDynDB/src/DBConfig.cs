@@ -213,31 +213,17 @@ namespace CYTELOR.Database.DynDB
         }
 
         /// <summary>
-        /// Entschlüsselt einen gespeicherten Wert (Hex-Text, AES mit aus key abgeleitetem Schlüssel,
-        /// mit Nullen aufgefüllt; der Aufrufer entfernt die Nullen)
+        /// Gespeicherte Werte (Username, Password) sind mit einem Schlüssel verschlüsselt, der im Code nur als
+        /// Platzhalter steht: sie werden hier nicht entschlüsselt. Benutzer und Passwort gibt der Aufrufer
+        /// (strCreateConnectionString) oder ein eigener ConnectionString.
         /// </summary>
-        /// <param name="text">Verschlüsselter Wert als Hex-Text</param>
-        /// <param name="key">Schlüssel</param>
-        /// <returns>Klartext, bei Fehler ""</returns>
+        /// <param name="text">Verschlüsselter Wert</param>
+        /// <param name="key">Schlüssel (Platzhalter)</param>
+        /// <returns>immer ""</returns>
         public string strDecrypt(string text, string key)
         {
-            try
-            {
-                byte[] data = SSO.pGetFromHex(text);
-                using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
-                {
-                    aes.Key = System.Security.Cryptography.SHA256.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(key));
-                    aes.IV = System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(key));
-                    aes.Padding = System.Security.Cryptography.PaddingMode.Zeros;
-                    byte[] plain = aes.CreateDecryptor().TransformFinalBlock(data, 0, data.Length);
-                    return System.Text.Encoding.UTF8.GetString(plain);
-                }
-            }
-            catch (Exception e)
-            {
-                pLog.vAddLog("Wert konnte nicht entschlüsselt werden:\r\n" + e.Message, 10, "CYTELOR.Database.DynDB.DBConfig");
-                return "";
-            }
+            pLog.vAddLog("Gespeicherte Anmeldedaten werden nicht entschlüsselt (der Schlüssel ist ein Platzhalter)", 10, "CYTELOR.Database.DynDB.DBConfig");
+            return "";
         }
     }
 }
