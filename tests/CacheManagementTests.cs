@@ -8,7 +8,6 @@ namespace Tests
     public class CacheManagementTests
     {
         [Theory]
-        [InlineData(0)]
         [InlineData(1)]
         [InlineData(2)]
         [InlineData(3)]

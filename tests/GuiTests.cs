@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CYTELOR.Database.DynDB;
@@ -10,6 +11,7 @@ using CYTELOR.Drawing.GUI.Edit;
 using CYTELOR.Drawing.GUI.ListView;
 using CYTELOR.Drawing.GUI.ListView.ScreenList;
 using CYTELOR.Drawing.GUI.ListView.TreeList;
+using CYTELOR.Drawing.GUI.Tab;
 using CYTELOR.IO.ScriptListDescription;
 using Xunit;
 
@@ -25,8 +27,13 @@ namespace Tests
             public void vClickHeader(int col) { OnColumnClick(new ColumnClickEventArgs(col)); }
         }
 
+        private class ClickableComboList : ComboListView
+        {
+            public void vClick(Point pt) { OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, pt.X, pt.Y, 0)); }
+        }
+
         [Fact]
-        public void ColorListCtrl_HeaderClickSortsNumbersAndToggles()
+        public void ColorListCtrl_HeaderClickSortsNumbersAndToggles_LayoutKeepsSort()
         {
             ListDescription ld = new ListDescription();
             foreach (var col in new[] { ("Name", ColumnDescription.Fieldtype.Text), ("Gehalt", ColumnDescription.Fieldtype.Zahl) })
@@ -55,7 +62,54 @@ namespace Tests
                 Assert.Equal(new[] { "C", "A", "B" }, list.Items.Cast<ListViewItem>().Select(it => it.SubItems[0].Text));
                 list.vClickHeader(1);
                 Assert.Equal(new[] { "B", "A", "C" }, list.Items.Cast<ListViewItem>().Select(it => it.SubItems[0].Text));
+
+                // Das gespeicherte Layout trägt die Sortierung mit.
+                ColorListCtrl copy = new ColorListCtrl();
+                Assert.True(copy.bLoad(list.pSave(), null, null));
+                Assert.Equal(ld.Spalten[1].ID, copy.pListDescription.Order.ColumnID);
+                Assert.Equal("DESC", copy.pListDescription.Order.Direction);
             }
+        }
+
+        [Fact]
+        public void ComboListView_ClickOnComboColumnEditsCell()
+        {
+            using (Form f = new Form())
+            {
+                ClickableComboList lv = new ClickableComboList { View = View.Details, Bounds = new Rectangle(0, 0, 300, 100) };
+                lv.Columns.Add("Name", 120);
+                lv.Columns.Add("Abteilung", 120);
+                lv.Items.Add(new ListViewItem(new[] { "Müller", "Einkauf" }));
+                lv.vAddComboString(1, "Einkauf");
+                lv.vAddComboString(1, "Verkauf");
+                f.Controls.Add(lv);
+                f.Show();
+
+                lv.vClick(Point.Add(lv.Items[0].SubItems[0].Bounds.Location, new Size(5, 5)));
+                Assert.DoesNotContain(lv.Controls.OfType<System.Windows.Forms.ComboBox>(), c => c.Visible);
+                lv.vClick(Point.Add(lv.Items[0].SubItems[1].Bounds.Location, new Size(5, 5)));
+                System.Windows.Forms.ComboBox cb = lv.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                Assert.Equal("Einkauf", cb.Text);
+                cb.SelectedIndex = 1;
+                Assert.Equal("Verkauf", lv.Items[0].SubItems[1].Text);
+                Assert.False(cb.Visible);
+            }
+        }
+
+        [Fact]
+        public void GUITab_HiddenPagesComeBackInSnapshotOrder()
+        {
+            GUITab tab = new GUITab();
+            foreach (string s in new[] { "A", "B", "C" })
+                tab.TabPages.Add(new TabPage(s));
+            tab.vSnapshot();
+            TabPage b = tab.TabPages[1], c = tab.TabPages[2];
+            tab.vHide(b);
+            tab.vHide(c);
+            Assert.False(tab.bIsShown(b));
+            tab.vShow(c);
+            tab.vShow(b, true);
+            Assert.Equal(new[] { "A", "B", "C" }, tab.TabPages.Cast<TabPage>().Select(p => p.Text));
         }
 
         [Fact]
@@ -207,7 +261,7 @@ namespace Tests
                 if (box == null)
                     return;
                 iShown++;
-                box.CheckboxChecked = true;
+                box.Controls.OfType<CheckBox>().Single().Checked = true;
                 box.Controls.OfType<Button>().Single(b => b.DialogResult == DialogResult.No).PerformClick();
             };
             t.Start();

@@ -94,7 +94,6 @@ namespace CYTELOR.Drawing.GUI.Allgemein
         public bool CheckboxChecked
         {
             get { return m_Checkbox != null && m_Checkbox.Checked; }
-            set { if (m_Checkbox != null) m_Checkbox.Checked = value; }
         }
 
         private void vLayout()

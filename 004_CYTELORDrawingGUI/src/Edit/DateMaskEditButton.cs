@@ -17,7 +17,6 @@ namespace CYTELOR.Drawing.GUI.Edit
         /// </summary>
         public static Image pDefaultImage
         {
-            get { return m_pDefaultImage; }
             set { m_pDefaultImage = value; }
         }
 
