@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using CYTELOR.Database.DynDB;
 using CYTELOR.IO.Files;
@@ -212,6 +213,36 @@ namespace Examples
             }
             Console.Error.WriteLine("Unbekannter Befehl files " + cmd);
             return 2;
+        }
+    }
+
+    /// <summary>
+    /// client [&lt;uri|Ordner&gt;] ping|... : wie network; ohne Server-Angabe gilt die Connection.cfg im aktuellen Ordner.
+    /// </summary>
+    internal static class ClientExample
+    {
+        public static int Run(string[] args)
+        {
+            return NetworkExample.Run(strWithServer(args));
+        }
+
+        internal static string[] strWithServer(string[] args)
+        {
+            if (args.Length > 0 && (args[0].Contains("://") || File.Exists(Path.Combine(args[0], "Connection.cfg"))))
+                return args;
+            return new[] { "." }.Concat(args).ToArray();
+        }
+    }
+
+    /// <summary>
+    /// files [&lt;uri|Ordner&gt;] put|get|list|delete|info ... : wie "network ... files".
+    /// </summary>
+    internal static class FilesExample
+    {
+        public static int Run(string[] args)
+        {
+            string[] a = ClientExample.strWithServer(args);
+            return NetworkExample.Run(new[] { a[0], "files" }.Concat(a.Skip(1)).ToArray());
         }
     }
 }
