@@ -26,7 +26,7 @@ namespace Tests
         /// <summary>
         /// Wie ein Programmstart: frischer Generator, Abschnitt [Database] laden, ConnectionString erzeugen
         /// </summary>
-        private static string strConnect()
+        internal static string strConnect()
         {
             ConObjectGenerator.vCreateNewConnection("");
             ConObjectGenerator.pGen.strInterfacePath = AppDomain.CurrentDomain.BaseDirectory;

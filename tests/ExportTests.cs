@@ -36,6 +36,21 @@ namespace Tests
         }
 
         /// <summary>Schreibt je Text ein Volume; mit RSA-Header für den Empfänger pub.</summary>
+        /// <summary>
+        /// Ein Volume mit dem Header in einen Stream schreiben und wieder laden; liefert den geladenen Header
+        /// </summary>
+        private static ExportHeader pRoundTrip(ExportHeader h)
+        {
+            MemoryStream s = new MemoryStream();
+            ExportMain m = new ExportMain();
+            m.vSetFilename(s, "");
+            m.pVolume.pHeader.Add(h);
+            Assert.True(m.bAddVolume());
+            ExportMain r = new ExportMain();
+            Assert.True(r.bLoad(s));
+            return r.pVolume.pHeader[0];
+        }
+
         private static ExportMain pWrite(Stream s, string pub, bool hash, params string[] texts)
         {
             ExportMain m = new ExportMain();
@@ -169,17 +184,9 @@ namespace Tests
             d.Add("Datum", new CDateTime(new DateTime(2021, 3, 5, 9, 7, 3)));
             d.Add("Leer", new CDateTime());
 
-            ExportMain m = new ExportMain();
-            MemoryStream s = new MemoryStream();
-            m.vSetFilename(s, "");
             ExportHeader h = pHeader("x");
             h.AddMainElement(d);
-            m.pVolume.pHeader.Add(h);
-            Assert.True(m.bAddVolume());
-
-            ExportMain r = new ExportMain();
-            Assert.True(r.bLoad(s));
-            ExportData l = r.pVolume.pHeader[0].pMainElements[0];
+            ExportData l = pRoundTrip(h).pMainElements[0];
             Assert.Equal("Müller", l.strGet("name"));
             Assert.Equal(new byte[] { 1, 2, 3 }, l.pGet("BILD"));
             Assert.Equal(new DateTime(2021, 3, 5, 9, 7, 3), l.dtGet("Datum").dtGetDateTime());
@@ -222,15 +229,7 @@ namespace Tests
             db.pTables.Add(t);
             h.AddMainElement(db);
 
-            MemoryStream s = new MemoryStream();
-            ExportMain m = new ExportMain();
-            m.vSetFilename(s, "");
-            m.pVolume.pHeader.Add(h);
-            Assert.True(m.bAddVolume());
-
-            ExportMain r = new ExportMain();
-            Assert.True(r.bLoad(s));
-            ExportHeader l = r.pVolume.pHeader[0];
+            ExportHeader l = pRoundTrip(h);
             Assert.Equal("Schmidt", Assert.IsType<ExportPersonal>(l.pSubElements.Values[0]).strGet("Nachname"));
             Assert.Equal("7", Assert.IsType<ExportBKV>(l.pMainElements[0]).strGet("BKVNr"));
             ExportESchein les = Assert.IsType<ExportESchein>(l.pMainElements[1]);
@@ -254,13 +253,7 @@ namespace Tests
         [Fact]
         public void DynDatasetRows_ExportedAndWrittenBackIntoDynDataset()
         {
-            SSO cfg = new SSO("Config");
-            cfg.bIni = true;
-            Assert.True(cfg.bLoad(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "mariadb.cfg"))), cfg.strError);
-            ConObjectGenerator.vCreateNewConnection("");
-            ConObjectGenerator.pGen.strInterfacePath = AppDomain.CurrentDomain.BaseDirectory;
-            Assert.True(ConObjectGenerator.pGen.bLoad(cfg, "Database"));
-            string cs = ConObjectGenerator.pGen.strCreateConnectionString("", "");
+            string cs = DynDBTests.strConnect();
             foreach (string name in new[] { "t_exp_src", "t_exp_dst" })
             {
                 Assert.True(DynDataset.bExecuteSQL("DROP TABLE IF EXISTS " + name, cs));
@@ -285,15 +278,7 @@ namespace Tests
             db.pDataTables.Add(dt);
             ExportHeader h = pHeader("db");
             h.AddMainElement(db);
-            MemoryStream s = new MemoryStream();
-            ExportMain m = new ExportMain();
-            m.vSetFilename(s, "");
-            m.pVolume.pHeader.Add(h);
-            Assert.True(m.bAddVolume());
-
-            ExportMain r = new ExportMain();
-            Assert.True(r.bLoad(s));
-            ExportDataTable ldt = ((ExportDB)r.pVolume.pHeader[0].pMainElements[0]).pDataTables[0];
+            ExportDataTable ldt = ((ExportDB)pRoundTrip(h).pMainElements[0]).pDataTables[0];
             DynDataset dst = new DynDataset(cs);
             Assert.True(dst.bInit("SELECT id, name, created, data FROM t_exp_dst", true), dst.strError);
             foreach (ExportDataRow row in ldt.pRows)
