@@ -186,9 +186,13 @@ namespace Tests
                     big.vMoveNext();
                 }
                 Assert.Equal(new[] { "a", "b", "c", "d" }, names);
+                // zurück auf die erste Zeile: gelesen und geändert wird deren Satz
+                big.vMove(0);
+                Assert.Equal("A", big.strGet("name"));
+                big.vSet("name", "e");
                 Assert.True(big.bUpdate(), big.strError);
             }
-            Assert.Equal(4, iCount(cs, "SELECT COUNT(*) FROM t_dyn_big WHERE BINARY name IN ('A','B','C','D')"));
+            Assert.Equal(4, iCount(cs, "SELECT COUNT(*) FROM t_dyn_big WHERE BINARY name IN ('e','B','C','D')"));
         }
 
         [Fact]

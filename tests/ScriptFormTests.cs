@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,6 +15,8 @@ using CYTELOR.Drawing.ScriptForm.FileManager;
 using CYTELOR.IO.Files.Interfaces;
 using CYTELOR.IO.ScriptSave;
 using CYTELOR.Network.Communications.Client;
+using PdfSharp.Pdf.Content;
+using PdfSharp.Pdf.Content.Objects;
 using PdfSharp.Pdf.IO;
 using Xunit;
 using T = CYTELOR.Drawing.ScriptForm.CScriptFormObject.objecttype;
@@ -180,7 +181,8 @@ namespace Tests
             doc.vSetData("HD_GIBT_ES_NICHT", "x");
             CScriptFormObject name = Assert.Single(doc.pGetObject("HD_NAME"));
             Assert.Equal("Erika Müller", name.Text);
-            Assert.True(Assert.Single(doc.pGetObject("HD_OK")).bChecked);
+            CScriptFormObject ok = Assert.Single(doc.pGetObject("HD_OK"));
+            Assert.True(ok.bChecked);
             Assert.Empty(doc.pGetObject("HD_GIBT_ES_NICHT"));
 
             TestFormView view;
@@ -191,6 +193,8 @@ namespace Tests
                 // HD_NAME liegt bei (55, 38) mm mit 100 x 8 mm, Zoom 2
                 SortedList<string, CScriptFormObject> hit = view.pGetObjectUnderPoint(150, 84);
                 Assert.Same(name, Assert.Single(hit.Values));
+                // das angekreuzte Markierfeld HD_OK bei (20, 65) mm mit 5 x 5 mm
+                Assert.Same(ok, Assert.Single(view.pGetObjectUnderPoint(45, 135).Values));
                 Assert.Null(view.pGetObjectUnderPoint(5, 500));
                 Assert.Empty(view.pGetObjectsFromRect(new RectangleF(0, 400, 50, 50)));
 
@@ -269,26 +273,6 @@ namespace Tests
         }
 
         [Fact]
-        public void PrintPage_DrawsFormOntoPrintGraphics()
-        {
-            CScriptDocument doc = ScriptFormSample.pCreate();
-            doc.vSetData("HD_NAME", "Erika");
-            Rectangle page = new Rectangle(0, 0, 827, 1169);
-            using (Bitmap bmp = new Bitmap(page.Width, page.Height))
-            {
-                using (Graphics g = Graphics.FromImage(bmp))
-                {
-                    CScriptFormEditDraw draw = new CScriptFormEditDraw { bIsPrinting = true };
-                    draw.vSetGraphics(g);
-                    doc.vPrintPage(new PrintPageEventArgs(g, page, page, new PageSettings()), draw);
-                }
-                // 827 / 210 mm: Titel bei etwa (79, 59), Eingabefeld bei (217, 150)
-                Assert.True(ScriptFormSample.iDark(bmp, new Rectangle(75, 55, 200, 40)) > 100);
-                Assert.True(ScriptFormSample.iDark(bmp, new Rectangle(215, 148, 100, 30)) > 50);
-            }
-        }
-
-        [Fact]
         public void Pdf_FormPageAndListViewAsTablePages()
         {
             CScriptDocument doc = ScriptFormSample.pCreate();
@@ -307,6 +291,24 @@ namespace Tests
             Assert.True(doc.pPages.Count > 1);
             Assert.Equal(doc.pPages.Count, PdfReader.Open(new MemoryStream(data), PdfDocumentOpenMode.Import).PageCount);
             Assert.Equal("Seite 2 von " + doc.pPages.Count, doc.pPages[1].pObjects.Find(o => o.bIsTypePagenumber).Text);
+            // Rechtecke der ersten Seite mit ihrer Füllfarbe (Grauwert): Füllung, x, y, Breite, Höhe in pt (1 mm = 2,83 pt)
+            Func<CObject, double> d = v => v is CReal ? ((CReal)v).Value : ((CInteger)v).Value;
+            List<double[]> rects = new List<double[]>();
+            double fill = 0;
+            foreach (COperator op in ContentReader.ReadContent(PdfReader.Open(new MemoryStream(data), PdfDocumentOpenMode.Import).Pages[0]).OfType<COperator>())
+            {
+                if (op.OpCode.Name == "rg")
+                    fill = d(op.Operands[0]);
+                if (op.OpCode.Name == "re")
+                    rects.Add(new[] { fill }.Concat(op.Operands.Select(d)).ToArray());
+            }
+            // Eingabefeld HD_NAME: 55 mm vom linken Rand, 100 mm breit
+            Assert.Contains(rects, r => Math.Abs(r[1] - 55 * 2.83) < 1 && Math.Abs(r[3] - 100 * 2.83) < 1);
+            // weiße Datenzellen der ersten Zeile: Name ab dem Rand der Markierung (20 mm), Ort rechts daneben
+            double[][] row = rects.Where(r => r[0] == 1).Take(2).ToArray();
+            Assert.Equal(20 * 2.83, row[0][1], 0);
+            Assert.Equal(row[0][2], row[1][2], 1);
+            Assert.Equal(row[0][1] + row[0][3], row[1][1], 1);
         }
 
         [Fact]

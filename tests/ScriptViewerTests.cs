@@ -2,8 +2,12 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CYTELOR.Drawing.ScriptForm;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.Advanced;
+using PdfSharp.Pdf.IO;
 using ScriptViewer;
 using Xunit;
 
@@ -17,7 +21,7 @@ namespace Tests
         private static string strForm()
         {
             CScriptDocument doc = ScriptFormSample.pCreate();
-            CScriptFormPage p2 = doc.pAddPage(new SizeF(210, 297), 2, "Seite 2", Guid.NewGuid().ToString(), false);
+            CScriptFormPage p2 = doc.pAddPage(new SizeF(297, 210), 2, "Seite 2", Guid.NewGuid().ToString(), false);
             ScriptFormSample.pAdd(p2, CScriptFormObject.objecttype.TEXT, 20, 20, 100, 10, "Zweite Seite");
             string file = ScriptFormSample.strTemp("form.SC2");
             Assert.True(doc.bSave(file));
@@ -41,8 +45,11 @@ namespace Tests
                 Assert.Equal(new object[] { "Antrag", "Seite 2" }, frm.m_cbPages.Items.Cast<object>());
                 Assert.Equal("Antrag", frm.m_pView.pDocument.pCurrentPage.strPagename);
                 Assert.True(frm.m_pView.Height > 0);
+                // Hochformat mittig, dann die Seite im Querformat ab dem linken Rand
+                Assert.True(frm.m_pView.Left > 0);
                 frm.m_cbPages.SelectedIndex = 1;
                 Assert.Equal("Zweite Seite", frm.m_pView.pDocument.pCurrentPage.pObjects[0].Text);
+                Assert.Equal(0, frm.m_pView.Left);
             }
         }
 
@@ -83,6 +90,33 @@ namespace Tests
                 Assert.Equal(2, frm.m_pView.pDocument.pPages.Count);
                 Assert.Equal("Urlaubsantrag", frm.m_pView.pDocument.pPages[0].pObjects[0].Text);
             }
+        }
+
+        /// <summary>
+        /// Drucken auf den Standarddrucker: der PDF-Drucker aus .ci/cups.sh legt die Seite in ~/PDF ab.
+        /// </summary>
+        [Fact]
+        public void Print_SendsThePageToThePrinter()
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(dir);
+            string[] before = Directory.GetFiles(dir, "*.pdf");
+            using (FormViewer frm = pOpen(strForm()))
+                frm.vPrint();
+            PdfDocument doc = null;
+            for (int i = 0; i < 60 && doc == null; i++)
+            {
+                Thread.Sleep(500);
+                string pdf = Directory.GetFiles(dir, "*.pdf").Except(before).FirstOrDefault();
+                try { doc = pdf == null ? null : PdfReader.Open(pdf, PdfDocumentOpenMode.Import); }
+                catch (Exception) { } // noch nicht fertig geschrieben
+            }
+            Assert.NotNull(doc);
+            // eine A4-Seite mit den Texten des Formulars (Schrift DejaVu Sans)
+            Assert.Equal(1, doc.PageCount);
+            Assert.Equal(595, doc.Pages[0].Width.Point, 0);
+            PdfDictionary fonts = doc.Pages[0].Resources.Elements.GetDictionary("/Font");
+            Assert.Contains(fonts.Elements.Values, f => ((PdfDictionary)((PdfReference)f).Value).Elements.GetName("/BaseFont").Contains("DejaVuSans"));
         }
 
         [Fact]

@@ -338,6 +338,7 @@ namespace CYTELOR.Database.DynDB
                     {
                         this.m_iDataset = i;
                         this.m_iPosInDataset = num2;
+                        this.m_pOpenDatasets[i].vMove(num2);
                         num += num2;
                         this.m_iPos = num;
                         flag = true;

@@ -492,10 +492,12 @@ namespace CYTELOR.Drawing.ScriptForm
             }
 
 
-            // Centres the page horizontally when it is narrower than the visible area. Vertical
-            // position is left to the parent.
+            // Centres the page horizontally when it is narrower than the visible area, else it
+            // starts at the left edge. Vertical position is left to the parent.
             if (this.Width < r.Width)
                 this.Left = (r.Width - this.Width) / 2;
+            else
+                this.Left = 0;
 
             this.Invalidate();
         }

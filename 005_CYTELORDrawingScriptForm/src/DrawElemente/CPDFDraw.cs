@@ -310,6 +310,7 @@ namespace CYTELOR.Drawing.ScriptForm.DrawElemente
 
                                 area = new PdfArea(m_pPdfDoc, left + padding.X, top + padding.Y, lines.Width - (padding.X + padding2.X), lines.Height - (padding.Y + padding2.Y));
                                 PdfTextArea text = new PdfTextArea(f, Color.Black, area, align, line.pColumns[u]);
+                                left = left + lines.Width;
                                 this.m_pCurrentPage.Add(text);
                             }
                         }

@@ -86,9 +86,10 @@ namespace CYTELOR.Drawing.ScriptForm.DrawElemente
             if (iLineThickness < 1) iLineThickness = 1;
             if (iLineThickness > 30) iLineThickness = 30;
             Pen p = new Pen(col, iLineThickness);
-            // Width and height may be negative here when the line runs left or upward; hit testing
-            // reads this rectangle as stored.
-            o.rctLastDrawPosition = new RectangleF(pt1.X, pt1.Y, pt2.X - pt1.X, pt2.Y - pt1.Y);
+            // Only a line object takes its line's rectangle for hit testing; the cross of a ticked
+            // box keeps the box's own rectangle.
+            if (o.iObjecttype == CScriptFormObject.objecttype.LINE)
+                o.rctLastDrawPosition = new RectangleF(pt1.X, pt1.Y, pt2.X - pt1.X, pt2.Y - pt1.Y);
             // Lines flagged invisible are skipped only while printing; on screen they stay visible
             // so they can still be edited.
             if( o.bIsLineInvisible == false || bIsPrinting == false)
