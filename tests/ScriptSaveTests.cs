@@ -94,32 +94,6 @@ namespace Tests
         }
 
         [Fact]
-        public void Xml_XfdfRoundTrip()
-        {
-            SSO o = new SSO("xfdf");
-            o.bXML = true;
-            o.strXMLNamespace = "http://ns.adobe.com/xfdf/";
-            SSO fields = new SSO("fields");
-            SSO field = new SSO("field");
-            field.vAddAtt("name", "HD_NAME");
-            SSO value = new SSO("value");
-            value.strXMLText = "Müller & Co";
-            field.vAdd(value);
-            fields.vAdd(field);
-            o.vAdd(fields);
-            string xml = o.strSave();
-            Assert.Contains("<xfdf xmlns=\"http://ns.adobe.com/xfdf/\">", xml);
-            Assert.Contains("<field name=\"HD_NAME\">", xml);
-
-            SSO l = new SSO("");
-            Assert.True(l.bLoadFromString(xml), l.strError);
-            Assert.True(l.bIsName("xfdf"));
-            SSO f = l.pGetObject("fields").pGetObject("field");
-            Assert.Equal("HD_NAME", f.strGetAttributeParam("name"));
-            Assert.Equal("Müller & Co", f.pGetObject("value").strXMLText);
-        }
-
-        [Fact]
         public void Encrypted_RoundTrip_WrongKeyOrNoKeyFails()
         {
             SSO o = pSample();

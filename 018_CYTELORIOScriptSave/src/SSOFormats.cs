@@ -10,7 +10,7 @@ namespace CYTELOR.IO.ScriptSave
 {
 	/// <summary>
 	/// Die vier Formen. Beim Laden wird die Form am Anfang der Daten erkannt:
-	/// "SSOE" verschlüsselt, "SSOB" binär, "SSOT" Text, "&lt;" XML, sonst INI.
+	/// "SSOE" verschlüsselt, "SSOB" binär, "SSOT" Text, sonst INI; XML wird nur geschrieben.
 	///
 	/// Textform (eine Angabe je Zeile):
 	///   SSOT 1
@@ -64,8 +64,6 @@ namespace CYTELOR.IO.ScriptSave
 		{
 			if (text.StartsWith(MAGIC_TEXT))
 				return pParseScript(text);
-			if (text.TrimStart().StartsWith("<"))
-				return pParseXML(text);
 			return pParseIni(text);
 		}
 
@@ -492,45 +490,6 @@ namespace CYTELOR.IO.ScriptSave
 			for (int i = 0; i < m_pObjekte.Count; i++)
 				m_pObjekte[i].vWriteXML(w, ns);
 			w.WriteEndElement();
-		}
-
-		private static SSO pParseXML(string text)
-		{
-			XmlReaderSettings s = new XmlReaderSettings();
-			s.DtdProcessing = DtdProcessing.Ignore;
-			s.XmlResolver = null;
-			XmlDocument doc = new XmlDocument();
-			doc.XmlResolver = null;
-			using (XmlReader r = XmlReader.Create(new StringReader(text), s))
-			{
-				doc.Load(r);
-			}
-			SSO root = pReadXML(doc.DocumentElement);
-			root.m_strXMLNamespace = doc.DocumentElement.NamespaceURI;
-			return root;
-		}
-
-		private static SSO pReadXML(XmlElement e)
-		{
-			SSO o = new SSO(e.LocalName);
-			foreach (XmlAttribute a in e.Attributes)
-			{
-				if (a.Name == "xmlns" || a.Prefix == "xmlns")
-					continue;
-				SSA att = new SSA(a.LocalName);
-				att.vAdd(a.Value);
-				o.m_pAttribute.Add(att);
-			}
-			StringBuilder sb = new StringBuilder();
-			foreach (XmlNode n in e.ChildNodes)
-			{
-				if (n is XmlElement)
-					o.m_pObjekte.Add(pReadXML((XmlElement)n));
-				else if (n.NodeType == XmlNodeType.Text || n.NodeType == XmlNodeType.CDATA)
-					sb.Append(n.Value);
-			}
-			o.m_strXMLText = sb.ToString();
-			return o;
 		}
 
 		#endregion
