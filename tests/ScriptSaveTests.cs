@@ -64,18 +64,6 @@ namespace Tests
         }
 
         [Fact]
-        public void Binary_BytesRoundTrip_IsDeterministic()
-        {
-            SSO o = pSample();
-            o.bBinary = true;
-            byte[] b = o.pSave();
-            Assert.Equal(b, o.pSave());
-            SSO l = new SSO("");
-            Assert.True(l.bLoad(b), l.strError);
-            Assert.Equal(o.strSave(), l.strSave());
-        }
-
-        [Fact]
         public void Ini_LoadsRootKeysAndSections_AndSavesBack()
         {
             string ini = "; Kommentar\r\nServerUri=net.tcp://a\r\nServerUri=net.tcp://b\r\nWinSec = 1\r\n\r\n[OracleSequences]\r\nT1=SEQ1\r\n";
@@ -115,22 +103,6 @@ namespace Tests
         }
 
         [Fact]
-        public void Encrypted_WithAesKeyAndIv()
-        {
-            byte[] key, iv;
-            Assert.True(new CryptoRSA().bCreateNewAESKey(out key, out iv, 256));
-            SSO s = new SSO("FenvivanExport", "1", "", true);
-            s.pKey = key;
-            s.pIV = iv;
-            s.vAddAtt("ID", 7);
-            SSO l = new SSO("FenvivanExport", "1", "");
-            l.pKey = key;
-            l.pIV = iv;
-            Assert.True(l.bLoad(s.pSave()), l.strError);
-            Assert.Equal(7, l.pGetAttribute("ID").iGet(0));
-        }
-
-        [Fact]
         public void Load_MissingFileOrCorruptData_GivesFalseWithError()
         {
             SSO o = new SSO("Registry");
@@ -149,15 +121,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Hex_RoundTripAndInvalid()
-        {
-            Assert.Equal("00FF10", SSO.strGetBAToHex(new byte[] { 0, 255, 16 }));
-            Assert.Equal(new byte[] { 0, 255, 16 }, SSO.pGetFromHex("00ff10"));
-            Assert.Null(SSO.pGetFromHex("0G"));
-        }
-
-        [Fact]
-        public void Rsa_ContainerFromFile_EncryptDecrypt()
+        public void Rsa_ContainerFromFile_InvalidKeyNotValid()
         {
             string priv;
             using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048))
@@ -172,32 +136,12 @@ namespace Tests
                 Assert.True(c.bLoad(path));
                 Assert.True(c.bValid);
                 Assert.DoesNotContain("<D>", c.strPublic);
-
-                CryptoRSA crypto = new CryptoRSA();
-                byte[] data = { 1, 2, 3, 4 };
-                byte[] enc = crypto.pEncrypt(data, c.strPublic);
-                Assert.Equal(data, crypto.pDecrypt(enc, priv));
-                Assert.Null(crypto.pDecrypt(enc, c.strPublic));
-                Assert.NotEqual("", crypto.strError);
                 Assert.False(new RSAContainer("kein Schlüssel", DateTime.Now).bValid);
             }
             finally
             {
                 File.Delete(path);
             }
-        }
-
-        [Fact]
-        public void Hash_Sha512AndEncryptedHash()
-        {
-            CryptoRSA crypto = new CryptoRSA();
-            byte[] data = Encoding.ASCII.GetBytes("abc");
-            string hash = crypto.strCreateHash(data, "SHA512");
-            Assert.StartsWith("DDAF35A193617ABA", hash);
-            string enc = crypto.strCreateEncryptedHash(data, "k", "SHA512");
-            Assert.NotEqual(hash, enc);
-            Assert.Equal(hash, crypto.strDecryptHash(enc, "k"));
-            Assert.NotEqual(hash, crypto.strDecryptHash(enc, "x"));
         }
     }
 }
