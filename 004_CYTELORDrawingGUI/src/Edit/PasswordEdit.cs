@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Security.Cryptography;
 using System.Text;
 using CYTELOR.IO.ScriptSave;
 
@@ -8,7 +7,7 @@ namespace CYTELOR.Drawing.GUI.Edit
 {
     /// <summary>
     /// Passwortfeld mit Regeln (Zahl, Klein-, Großbuchstabe, Sonderzeichen, Mindestlänge) und
-    /// Historie. strPassword liefert das Passwort gehasht (SHA512) und/oder mit strEncryptKey
+    /// Historie. strPassword liefert das Passwort gehasht (SHA512) und mit strEncryptKey
     /// verschlüsselt; die Historie strUsedPasswords enthält Werte in derselben Form.
     /// </summary>
     public class PasswordEdit : AutoColoredTextBox
@@ -102,7 +101,7 @@ namespace CYTELOR.Drawing.GUI.Edit
         }
 
         /// <summary>
-        /// Das Passwort, gehasht und/oder verschlüsselt wie bHash/bEncrypt es verlangen.
+        /// Das Passwort gehasht und verschlüsselt, wenn bHash und bEncrypt gesetzt sind, sonst Text.
         /// </summary>
         public string strPassword
         {
@@ -112,23 +111,6 @@ namespace CYTELOR.Drawing.GUI.Edit
                 CryptoRSA crypto = new CryptoRSA();
                 if (m_bHash && m_bEncrypt)
                     return crypto.strCreateEncryptedHash(data, m_strEncryptKey, "SHA512");
-                if (m_bHash)
-                    return crypto.strCreateHash(data, "SHA512");
-                if (m_bEncrypt)
-                {
-                    // Fester Schlüssel und IV aus strEncryptKey, damit gleiche Passwörter gleich
-                    // verschlüsselt vergleichbar bleiben.
-                    using (Aes aes = Aes.Create())
-                    using (SHA256 sha = SHA256.Create())
-                    using (MD5 md5 = MD5.Create())
-                    {
-                        byte[] key = Encoding.UTF8.GetBytes(m_strEncryptKey ?? "");
-                        aes.Key = sha.ComputeHash(key);
-                        aes.IV = md5.ComputeHash(key);
-                        using (ICryptoTransform t = aes.CreateEncryptor())
-                            return SSO.strGetBAToHex(t.TransformFinalBlock(data, 0, data.Length));
-                    }
-                }
                 return Text;
             }
         }
