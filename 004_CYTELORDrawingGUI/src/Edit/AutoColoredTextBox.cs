@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace CYTELOR.Drawing.GUI.Edit
 {
     /// <summary>
-    /// Textbox, die sich beim Fokus in colFocus färbt und bei iMaxRows &gt; 0 nicht mehr Zeilen
-    /// annimmt (dann erscheint strMaxRowsReached, wenn gesetzt).
+    /// Textbox, die sich beim Fokus in colFocus färbt. iMaxRows und strMaxRowsReached setzen die
+    /// Designer-Dateien (immer 0 bzw. ""); die Zeilenzahl wird nicht begrenzt.
     /// </summary>
     public class AutoColoredTextBox : TextBox
     {
@@ -14,7 +14,6 @@ namespace CYTELOR.Drawing.GUI.Edit
         private Color m_colNormal;
         private int m_iMaxRows = 0;
         private string m_strMaxRowsReached = "";
-        private string m_strLastText = "";
 
         /// <summary>
         /// Hintergrundfarbe aller AutoColored-Felder, solange sie den Fokus haben.
@@ -26,7 +25,7 @@ namespace CYTELOR.Drawing.GUI.Edit
         }
 
         /// <summary>
-        /// Höchstzahl der Zeilen; 0 = unbegrenzt.
+        /// Höchstzahl der Zeilen; 0 = unbegrenzt (wird nicht ausgewertet).
         /// </summary>
         public int iMaxRows
         {
@@ -35,7 +34,7 @@ namespace CYTELOR.Drawing.GUI.Edit
         }
 
         /// <summary>
-        /// Meldung, wenn mehr als iMaxRows Zeilen eingegeben werden; leer = keine Meldung.
+        /// Meldung, wenn mehr als iMaxRows Zeilen eingegeben werden; leer = keine Meldung (wird nicht ausgewertet).
         /// </summary>
         public string strMaxRowsReached
         {
@@ -54,21 +53,6 @@ namespace CYTELOR.Drawing.GUI.Edit
         {
             BackColor = m_colNormal;
             base.OnLeave(e);
-        }
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            // Zu viele Zeilen: der letzte gültige Text kommt zurück.
-            if (m_iMaxRows > 0 && Lines.Length > m_iMaxRows)
-            {
-                base.Text = m_strLastText;
-                SelectionStart = base.Text.Length;
-                if (m_strMaxRowsReached != "")
-                    MessageBox.Show(m_strMaxRowsReached);
-                return;
-            }
-            m_strLastText = base.Text;
-            base.OnTextChanged(e);
         }
     }
 }
