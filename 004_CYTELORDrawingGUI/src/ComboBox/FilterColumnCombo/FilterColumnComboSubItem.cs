@@ -113,16 +113,6 @@ namespace CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo
             m_pImage = image;
         }
 
-        public Image pImage
-        {
-            get { return m_pImage; }
-            set
-            {
-                m_pImage = value;
-                vUpdateCell();
-            }
-        }
-
         protected override string strGetText()
         {
             return "";
