@@ -20,24 +20,14 @@ using CYTELOR.IO.ScriptListDescription;
 namespace Examples
 {
     /// <summary>
-    /// gui [&lt;liste.lst&gt;] [&lt;daten.csv&gt;]: ein Fenster mit den Controls aus 004, gefüllt aus der
+    /// gui &lt;daten.csv&gt; [&lt;liste.lst&gt;]: ein Fenster mit den Controls aus 004, gefüllt aus der
     /// Listenbeschreibung (ohne Angabe wird eine aus der Kopfzeile der Daten erzeugt) und den Zeilen
-    /// der CSV-Datei (Semikolon, erste Zeile = DB-Namen; ohne Angabe Beispieldaten).
-    /// gui login | password [&lt;mindestlänge&gt;] | message [&lt;übersetzungsdatei&gt;] | splash [&lt;bild&gt;]:
+    /// der CSV-Datei (Semikolon, erste Zeile = DB-Namen).
+    /// gui login | password [&lt;mindestlänge&gt;] | message [&lt;übersetzungsdatei&gt;] | splash &lt;bild&gt;:
     /// öffnet den Dialog und gibt aus, was er liefert.
     /// </summary>
     internal static class GuiExample
     {
-        private static readonly string[] m_strSample =
-        {
-            "Name;Eintritt;Gehalt;Abteilung",
-            "Müller;2015-03-01;3200;Einkauf",
-            "Schmidt;2009-11-15;4100;Verkauf",
-            "Becker;2021-06-30;2850;Lager",
-            "Wagner;2012-01-10;12000;Leitung",
-            "Hoffmann;2018-08-20;3900;Verkauf",
-        };
-
         public static int Run(string[] args)
         {
             Application.EnableVisualStyles();
@@ -47,7 +37,7 @@ namespace Examples
                 case "login": return iLogin();
                 case "password": return iPassword(args.Length > 1 ? int.Parse(args[1]) : 8);
                 case "message": return iMessage(args.Length > 1 ? args[1] : null);
-                case "splash": return iSplash(args.Length > 1 ? args[1] : null);
+                case "splash": return args.Length > 1 ? iSplash(args[1]) : iUsage();
             }
             string strList = null, strData = null;
             foreach (string a in args)
@@ -55,9 +45,16 @@ namespace Examples
                 if (a.EndsWith(".csv", StringComparison.OrdinalIgnoreCase)) strData = a;
                 else strList = a;
             }
-            string[] strLines = strData != null ? File.ReadAllLines(strData) : m_strSample;
-            Application.Run(pCreateWindow(strList, strLines));
+            if (strData == null)
+                return iUsage();
+            Application.Run(pCreateWindow(strList, File.ReadAllLines(strData)));
             return 0;
+        }
+
+        private static int iUsage()
+        {
+            Console.Error.WriteLine("Aufruf: Examples.exe gui <daten.csv> [<liste.lst>] | gui login | gui password [<mindestlänge>] | gui message [<übersetzungsdatei>] | gui splash <bild>");
+            return 2;
         }
 
         private static int iLogin()
@@ -100,7 +97,7 @@ namespace Examples
 
         private static int iSplash(string strImage)
         {
-            Image pImage = strImage != null ? Image.FromFile(strImage) : pSampleImage();
+            Image pImage = Image.FromFile(strImage);
             Splash pSplash = new Splash();
             pSplash.pImage = pImage;
             pSplash.iShowTime = 3000;
@@ -112,16 +109,6 @@ namespace Examples
             System.Threading.Thread.Sleep(5000);
             Console.WriteLine("Splash gezeigt");
             return 0;
-        }
-
-        private static Image pSampleImage()
-        {
-            Bitmap bm = new Bitmap(400, 240);
-            using (Graphics g = Graphics.FromImage(bm))
-            using (System.Drawing.Drawing2D.LinearGradientBrush br = new System.Drawing.Drawing2D.LinearGradientBrush(
-                new Rectangle(0, 0, 400, 240), Color.Navy, Color.SteelBlue, 45f))
-                g.FillRectangle(br, 0, 0, 400, 240);
-            return bm;
         }
 
         private static Form pCreateWindow(string strList, string[] strLines)
