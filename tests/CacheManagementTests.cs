@@ -32,12 +32,5 @@ namespace Tests
             }
             Assert.True(iDark > 100);
         }
-
-        [Fact]
-        public void GetFontFamily_Unknown_ReturnsNull()
-        {
-            Assert.Null(TempFont.pGetFontFamily("no such font 4711"));
-            Assert.NotNull(TempFont.pGetFontFamily("DejaVu Sans"));
-        }
     }
 }

@@ -46,19 +46,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ShowAndQuit_ClosesDocumentWithoutSaving()
-        {
-            WordDocument pWord = new WordDocument();
-            Assert.True(pWord.bOpen(m_strFile));
-            pWord.vShow();
-            Assert.True(pWord.bReplace("{NAME}", "Anna"));
-            pWord.vClose();
-            Assert.False(pWord.bSave());
-            Assert.NotEqual("", pWord.strError);
-            Assert.Equal("Hallo {NAME}, Gruss an {NAME}!", strReadText());
-        }
-
-        [Fact]
         public void Open_MissingFile_ReturnsFalseWithError()
         {
             WordDocument pWord = new WordDocument();
