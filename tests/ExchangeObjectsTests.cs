@@ -44,13 +44,8 @@ namespace Tests
         public void ClassGenerator_ByTableName()
         {
             Assert.IsType<ExoCalTyp>(ExoClassGenerator.pGet("caltyp", ""));
-            Assert.Null(ExoClassGenerator.pGet("GibtsNicht", ""));
-        }
-
-        [Fact]
-        public void ClassGenerator_KnowsOwnTableNameOfNachweise()
-        {
             Assert.IsType<ExoNachweise_FenviVanOld>(ExoClassGenerator.pGet(new ExoNachweise_FenviVanOld().strTable, ""));
+            Assert.Null(ExoClassGenerator.pGet("GibtsNicht", ""));
         }
     }
 }
