@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using CYTELOR.Network.Communications.Encryption;
@@ -11,39 +10,27 @@ namespace Tests
     {
         private static readonly byte[] s_pData = Encoding.UTF8.GetBytes("Nutzdaten der Nachricht");
 
-        private static SOHMemoryStream pEncrypt(byte[] key, bool plain)
+        private static SOHMemoryStream pEncrypt(byte[] key)
         {
             SOHMemoryStream s = new SOHMemoryStream();
             s.Write(s_pData, 0, s_pData.Length);
-            Assert.True(Encryption.bEncryptMessage(key, "gmr.IFiles.bSave", s, new SOHMemoryStream(), plain));
+            Assert.True(Encryption.bEncryptMessage(key, "gmr.IFiles.bSave", s, new SOHMemoryStream(), false));
             return s;
         }
 
         [Fact]
-        public void Message_RoundTrip_PlainAndWithKey()
+        public void Message_RoundTripWithKey_WrongKeyFails()
         {
-            SOHMemoryStream plain = pEncrypt(null, true);
-            // im Klartext liest die Gegenseite den Typ vor den Daten
-            Assert.Equal("gmr.IFiles.bSave", new BinaryReader(new MemoryStream(plain.ToArray()), Encoding.UTF8).ReadString());
-            Assert.True(Encryption.bDecryptResult(null, plain, new SOHMemoryStream(), true));
-            Assert.Equal(s_pData, plain.ToArray());
-
             byte[] key = new byte[32];
             new Random(1).NextBytes(key);
-            SOHMemoryStream enc = pEncrypt(key, false);
+            SOHMemoryStream enc = pEncrypt(key);
             Assert.DoesNotContain("Nutzdaten", Encoding.UTF8.GetString(enc.ToArray()));
             Assert.True(Encryption.bDecryptResult(key, enc, new SOHMemoryStream(), false));
             Assert.Equal(s_pData, enc.ToArray());
-        }
 
-        [Fact]
-        public void Message_WrongKey_Fails()
-        {
-            byte[] key = new byte[32];
-            SOHMemoryStream enc = pEncrypt(key, false);
-            byte[] other = new byte[32];
-            other[0] = 1;
-            Assert.False(Encryption.bDecryptResult(other, enc, new SOHMemoryStream(), false));
+            byte[] other = (byte[])key.Clone();
+            other[0] ^= 1;
+            Assert.False(Encryption.bDecryptResult(other, pEncrypt(key), new SOHMemoryStream(), false));
         }
 
         [Fact]

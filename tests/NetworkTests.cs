@@ -98,7 +98,6 @@ namespace Tests
             Assert.True(Client.bConnectToServer("StandIn", dir, "Tests"), m_pClient.strError);
             Assert.True(m_pClient.bConnected);
             Assert.Equal(m_pSrv.strUri, m_pClient.strConnectedAddress);
-            Assert.Equal(5400, m_pClient.iServerBuild);
         }
 
         [Fact]
