@@ -35,7 +35,6 @@ namespace Tests
             return h;
         }
 
-        /// <summary>Schreibt je Text ein Volume; mit RSA-Header für den Empfänger pub.</summary>
         /// <summary>
         /// Ein Volume mit dem Header in einen Stream schreiben und wieder laden; liefert den geladenen Header
         /// </summary>
@@ -51,6 +50,7 @@ namespace Tests
             return r.pVolume.pHeader[0];
         }
 
+        /// <summary>Schreibt je Text ein Volume; mit RSA-Header für den Empfänger pub.</summary>
         private static ExportMain pWrite(Stream s, string pub, bool hash, params string[] texts)
         {
             ExportMain m = new ExportMain();
