@@ -31,7 +31,6 @@ namespace CYTELOR.Drawing.GUI.Allgemein.Splash
             ShowInTaskbar = false;
             TopMost = true;
             BackgroundImageLayout = ImageLayout.None;
-            DoubleBuffered = true;
             if (m_iFadeInTime > 0)
                 Opacity = 0;
             m_pTimer.Interval = 20;
