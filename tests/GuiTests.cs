@@ -25,6 +25,7 @@ namespace Tests
         private class ClickableList : ColorListCtrl
         {
             public void vClickHeader(int col) { OnColumnClick(new ColumnClickEventArgs(col)); }
+            public void vDragHeader(int from, int to) { OnColumnReordered(new ColumnReorderedEventArgs(from, to, Columns[from])); }
         }
 
         private class ClickableComboList : ComboListView
@@ -63,9 +64,11 @@ namespace Tests
                 list.vClickHeader(1);
                 Assert.Equal(new[] { "B", "A", "C" }, list.Items.Cast<ListViewItem>().Select(it => it.SubItems[0].Text));
 
-                // Das gespeicherte Layout trägt die Sortierung mit.
+                // Das gespeicherte Layout trägt die Sortierung mit, auch nachdem Gehalt nach vorn gezogen wurde.
+                list.vDragHeader(1, 0);
                 ColorListCtrl copy = new ColorListCtrl();
                 Assert.True(copy.bLoad(list.pSave(), null, null));
+                Assert.Equal("Gehalt", copy.pListDescription.Spalten[0].DBName);
                 Assert.Equal(ld.Spalten[1].ID, copy.pListDescription.Order.ColumnID);
                 Assert.Equal("DESC", copy.pListDescription.Order.Direction);
             }

@@ -487,14 +487,14 @@ namespace CYTELOR.Drawing.GUI.ListView
                 if (m_List == null)
                     return "";
                 ColumnDescriptionList columns = null;
+                // m_iCurrentSortCol is a visible-column index; -1 or an invalid index yields no
+                // description and the stored order is kept.
+                ColumnDescription pDesc = m_List.Spalten.pGetVisible(m_iCurrentSortCol);
                 if (m_SaveList != null)
                 {
                     columns = m_List.Spalten;
                     m_List.Spalten = m_SaveList.Spalten;
                 }
-                // m_iCurrentSortCol is a visible-column index; -1 or an invalid index yields no
-                // description and the stored order is kept.
-                ColumnDescription pDesc = m_List.Spalten.pGetVisible(m_iCurrentSortCol);
                 if (pDesc != null)
                 {
                     m_List.Order.ColumnID = pDesc.ID;
@@ -530,12 +530,12 @@ namespace CYTELOR.Drawing.GUI.ListView
                 if (m_List == null)
                     return null;
                 ColumnDescriptionList columns = null;
+                ColumnDescription pDesc = m_List.Spalten.pGetVisible(m_iCurrentSortCol);
                 if (m_SaveList != null)
                 {
                     columns = (ColumnDescriptionList) m_List.Spalten;
                     m_List.Spalten = m_SaveList.Spalten;
                 }
-                ColumnDescription pDesc = m_List.Spalten.pGetVisible(m_iCurrentSortCol);
                 if (pDesc != null)
                 {
                     m_List.Order.ColumnID = pDesc.ID;
