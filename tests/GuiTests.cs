@@ -170,8 +170,18 @@ namespace Tests
             Assert.Equal(new[] { "Müller" }, Enumerable.Range(0, list.Items.Count).Select(i => list.Items[i].Text));
             list.vSetFilter(new List<string> { "k?ln" });
             Assert.Equal(new[] { "Becker" }, Enumerable.Range(0, list.Items.Count).Select(i => list.Items[i].Text));
-            list.vSetFilter(null);
-            Assert.Equal(3, list.Items.Count);
+            using (Form f = new Form { Controls = { list } })
+            {
+                f.Show();
+                Application.DoEvents();
+                int iPaints = 0;
+                list.Controls[0].Paint += (s, e) => iPaints++;
+                list.vSetFilter(null);
+                Assert.Equal(3, list.Items.Count);
+                // Ohne Filter zeichnet sich die Liste gleich neu, nicht erst nach einem Klick.
+                Application.DoEvents();
+                Assert.NotEqual(0, iPaints);
+            }
         }
 
         [Fact]
