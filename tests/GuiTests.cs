@@ -33,6 +33,16 @@ namespace Tests
             public void vClick(Point pt) { OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, pt.X, pt.Y, 0)); }
         }
 
+        /// <summary>
+        /// Enter als WM_KEYDOWN, WM_CHAR, WM_KEYUP an das Control (SendKeys braucht unter Mono ein aktives Fenster).
+        /// </summary>
+        private static void vPressEnter(Control c)
+        {
+            var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (int iMsg in new[] { 0x100, 0x102, 0x101 })
+                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, iMsg, (IntPtr)(iMsg == 0x102 ? '\r' : (int)Keys.Return), IntPtr.Zero) });
+        }
+
         [Fact]
         public void ColorListCtrl_HeaderClickSortsNumbersAndToggles_LayoutKeepsSort()
         {
@@ -147,6 +157,12 @@ namespace Tests
                 Assert.False(combo.bExpand);
                 Assert.Equal("Schmidt", combo.Text);
                 Assert.Equal("Verkauf", args.pItem.pItemData);
+
+                // Name tippen und Enter wählt ihn aus; das Enter landet nicht im Textfeld.
+                combo.Text = "Becker";
+                vPressEnter(combo.Controls.OfType<TextBox>().Single());
+                Assert.Equal("Becker", combo.Text);
+                Assert.Equal(2, combo.SelectedIndex);
             }
         }
 

@@ -575,6 +575,7 @@ namespace CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo
             {
                 vSelectByText();
                 e.Handled = true;
+                e.SuppressKeyPress = true;
             }
         }
 
