@@ -93,18 +93,27 @@ namespace Tests
                 lv.Columns.Add("Name", 120);
                 lv.Columns.Add("Abteilung", 120);
                 lv.Items.Add(new ListViewItem(new[] { "Müller", "Einkauf" }));
+                lv.Items.Add(new ListViewItem(new[] { "Schmidt", "Lager" }));
                 lv.vAddComboString(1, "Einkauf");
                 lv.vAddComboString(1, "Verkauf");
                 f.Controls.Add(lv);
                 f.Show();
 
+                // Der Editor liegt auf dem Formular (unter Mono wird ein Kind der Liste nicht gezeichnet).
                 lv.vClick(Point.Add(lv.Items[0].SubItems[0].Bounds.Location, new Size(5, 5)));
-                Assert.DoesNotContain(lv.Controls.OfType<System.Windows.Forms.ComboBox>(), c => c.Visible);
+                Assert.DoesNotContain(f.Controls.OfType<System.Windows.Forms.ComboBox>(), c => c.Visible);
                 lv.vClick(Point.Add(lv.Items[0].SubItems[1].Bounds.Location, new Size(5, 5)));
-                System.Windows.Forms.ComboBox cb = lv.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                System.Windows.Forms.ComboBox cb = f.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
                 Assert.Equal("Einkauf", cb.Text);
                 cb.SelectedIndex = 1;
                 Assert.Equal("Verkauf", lv.Items[0].SubItems[1].Text);
+                Assert.False(cb.Visible);
+
+                // Ein getippter Wert landet mit Enter sofort in der Zelle.
+                lv.vClick(Point.Add(lv.Items[1].SubItems[1].Bounds.Location, new Size(5, 5)));
+                cb.Text = "Leitung";
+                vPressEnter(cb);
+                Assert.Equal("Leitung", lv.Items[1].SubItems[1].Text);
                 Assert.False(cb.Visible);
             }
         }

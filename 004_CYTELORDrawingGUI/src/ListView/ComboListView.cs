@@ -31,7 +31,6 @@ namespace CYTELOR.Drawing.GUI.ListView
         {
             ListViewCombo pItem = new ListViewCombo();
             pItem.Visible = false;
-            pItem.Parent = this;
             if (m_pCombos[index] == null)
                 m_pCombos.Add(index, pItem);
         }
@@ -133,8 +132,11 @@ namespace CYTELOR.Drawing.GUI.ListView
                     subItemRect.Width = Columns[columnIndex].Width;
             }
 
-            // Moves the box up 2 pixels to cover the cell borders.
+            // Moves the box up 2 pixels to cover the cell borders. The box sits on the list's
+            // parent, as Mono does not paint a child of the list shown later.
             subItemRect.Y -= 2;
+            subItemRect.Offset(Location);
+            pCmb.Parent = Parent;
             pCmb.Bounds = subItemRect;
 
             pCmb.Text = subItem.Text;

@@ -41,9 +41,11 @@ namespace CYTELOR.Drawing.GUI.ListView
 		{
 			switch (e.KeyChar)
 			{
-				// Enter only hides the box; the text is written back by the Leave handler that
-				// hiding triggers.
+				// Enter writes the text back and hides the box; Mono raises no Leave when the
+				// focused box is hidden.
 				case '\r':
+					if (null != m_pItem)
+						m_pItem.Text = this.Text;
 					this.Visible = false;
 					break;
 				// Escape restores the sub-item's current text before hiding, so the Leave handler
@@ -82,8 +84,7 @@ namespace CYTELOR.Drawing.GUI.ListView
 		/// <param name="e">Argumente.</param>
 		private void ListViewCombo_Leave(object sender, System.EventArgs e)
 		{
-			// Leave also fires for Enter and Escape, so this is the single place that commits
-			// typed text.
+			// Commits typed text when focus moves elsewhere.
 			if (null != m_pItem)
 				m_pItem.Text = this.Text;
 
