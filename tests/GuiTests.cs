@@ -9,6 +9,7 @@ using CYTELOR.Drawing.GUI.Allgemein.Login;
 using CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo;
 using CYTELOR.Drawing.GUI.Edit;
 using CYTELOR.Drawing.GUI.ListView;
+using CYTELOR.Drawing.GUI.ListView.ImageListView;
 using CYTELOR.Drawing.GUI.ListView.ScreenList;
 using CYTELOR.Drawing.GUI.ListView.TreeList;
 using CYTELOR.Drawing.GUI.Tab;
@@ -207,6 +208,18 @@ namespace Tests
                 Application.DoEvents();
                 Assert.NotEqual(0, iPaints);
             }
+        }
+
+        [Fact]
+        public void ImageHeaderCollection_AddsToOwnerColumns()
+        {
+            System.Windows.Forms.ListView lv = new System.Windows.Forms.ListView();
+            ImageHeaderCollection headers = new ImageHeaderCollection(lv);
+            headers.Add("Name");
+            headers.Add("Gehalt", 80);
+            headers.Add("bild", "Bild");
+            Assert.Equal(new[] { "Name", "Gehalt", "Bild" }, lv.Columns.Cast<ColumnHeader>().Select(c => c.Text));
+            Assert.Same(lv.Columns[1], headers[1]);
         }
 
         [Fact]

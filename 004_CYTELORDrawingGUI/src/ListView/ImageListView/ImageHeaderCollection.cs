@@ -7,12 +7,16 @@ namespace CYTELOR.Drawing.GUI.ListView.ImageListView
     /// </summary>
     public class ImageHeaderCollection : System.Windows.Forms.ListView.ColumnHeaderCollection
     {
+        // Mono's ColumnHeaderCollection keeps its own list per instance, so Add and the indexers
+        // go through the owner's Columns.
+        private System.Windows.Forms.ListView m_pOwner;
+
         public ImageHeaderCollection(System.Windows.Forms.ListView owner)
-            : base(owner) { }
+            : base(owner) { m_pOwner = owner; }
 
 		public int Add( ImageHeader header )
 		{
-			return base.Add( (ColumnHeader)header );
+			return m_pOwner.Columns.Add( (ColumnHeader)header );
 		}
 
 		/// <summary>
@@ -21,7 +25,7 @@ namespace CYTELOR.Drawing.GUI.ListView.ImageListView
 		public new ImageHeader Add( string text )
 		{
 			ImageHeader header = new ImageHeader( text );
-			base.Add( (ColumnHeader)header );
+			m_pOwner.Columns.Add( (ColumnHeader)header );
 			return header;
 		}
 
@@ -29,26 +33,26 @@ namespace CYTELOR.Drawing.GUI.ListView.ImageListView
 		{
 			ImageHeader header = new ImageHeader( text );
 			header.Width = width;
-			base.Add( (ColumnHeader)header );
+			m_pOwner.Columns.Add( (ColumnHeader)header );
 			return header;
 		}
 
         public new ImageHeader Add(string key, string text)
         {
             ImageHeader header = new ImageHeader(key, text);
-            base.Add( (ColumnHeader)header );
+            m_pOwner.Columns.Add( (ColumnHeader)header );
             return header;
         }
 
         public new ImageHeader this[int index]
         {
-            // The cast throws if a plain ColumnHeader was added through the base collection.
-            get { return (ImageHeader)base[index]; }
+            // The cast throws if a plain ColumnHeader was added to the owner's Columns directly.
+            get { return (ImageHeader)m_pOwner.Columns[index]; }
         }
 
         public new ImageHeader this[string key]
         {
-            get { return (ImageHeader)base[key]; }
+            get { return (ImageHeader)m_pOwner.Columns[key]; }
         }
 
         /// <summary>
