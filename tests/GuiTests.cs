@@ -9,6 +9,7 @@ using CYTELOR.Drawing.GUI.Allgemein.Login;
 using CYTELOR.Drawing.GUI.ComboBox.FilterColumnCombo;
 using CYTELOR.Drawing.GUI.Edit;
 using CYTELOR.Drawing.GUI.ListView;
+using CYTELOR.Drawing.GUI.ListView.ImageListView;
 using CYTELOR.Drawing.GUI.ListView.ScreenList;
 using CYTELOR.Drawing.GUI.ListView.TreeList;
 using CYTELOR.Drawing.GUI.Tab;
@@ -25,11 +26,22 @@ namespace Tests
         private class ClickableList : ColorListCtrl
         {
             public void vClickHeader(int col) { OnColumnClick(new ColumnClickEventArgs(col)); }
+            public void vDragHeader(int from, int to) { OnColumnReordered(new ColumnReorderedEventArgs(from, to, Columns[from])); }
         }
 
         private class ClickableComboList : ComboListView
         {
             public void vClick(Point pt) { OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, pt.X, pt.Y, 0)); }
+        }
+
+        /// <summary>
+        /// Enter als WM_KEYDOWN, WM_CHAR, WM_KEYUP an das Control (SendKeys braucht unter Mono ein aktives Fenster).
+        /// </summary>
+        private static void vPressEnter(Control c)
+        {
+            var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (int iMsg in new[] { 0x100, 0x102, 0x101 })
+                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, iMsg, (IntPtr)(iMsg == 0x102 ? '\r' : (int)Keys.Return), IntPtr.Zero) });
         }
 
         [Fact]
@@ -63,9 +75,11 @@ namespace Tests
                 list.vClickHeader(1);
                 Assert.Equal(new[] { "B", "A", "C" }, list.Items.Cast<ListViewItem>().Select(it => it.SubItems[0].Text));
 
-                // Das gespeicherte Layout trägt die Sortierung mit.
+                // Das gespeicherte Layout trägt die Sortierung mit, auch nachdem Gehalt nach vorn gezogen wurde.
+                list.vDragHeader(1, 0);
                 ColorListCtrl copy = new ColorListCtrl();
                 Assert.True(copy.bLoad(list.pSave(), null, null));
+                Assert.Equal("Gehalt", copy.pListDescription.Spalten[0].DBName);
                 Assert.Equal(ld.Spalten[1].ID, copy.pListDescription.Order.ColumnID);
                 Assert.Equal("DESC", copy.pListDescription.Order.Direction);
             }
@@ -80,18 +94,27 @@ namespace Tests
                 lv.Columns.Add("Name", 120);
                 lv.Columns.Add("Abteilung", 120);
                 lv.Items.Add(new ListViewItem(new[] { "Müller", "Einkauf" }));
+                lv.Items.Add(new ListViewItem(new[] { "Schmidt", "Lager" }));
                 lv.vAddComboString(1, "Einkauf");
                 lv.vAddComboString(1, "Verkauf");
                 f.Controls.Add(lv);
                 f.Show();
 
+                // Der Editor liegt auf dem Formular (unter Mono wird ein Kind der Liste nicht gezeichnet).
                 lv.vClick(Point.Add(lv.Items[0].SubItems[0].Bounds.Location, new Size(5, 5)));
-                Assert.DoesNotContain(lv.Controls.OfType<System.Windows.Forms.ComboBox>(), c => c.Visible);
+                Assert.DoesNotContain(f.Controls.OfType<System.Windows.Forms.ComboBox>(), c => c.Visible);
                 lv.vClick(Point.Add(lv.Items[0].SubItems[1].Bounds.Location, new Size(5, 5)));
-                System.Windows.Forms.ComboBox cb = lv.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                System.Windows.Forms.ComboBox cb = f.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
                 Assert.Equal("Einkauf", cb.Text);
                 cb.SelectedIndex = 1;
                 Assert.Equal("Verkauf", lv.Items[0].SubItems[1].Text);
+                Assert.False(cb.Visible);
+
+                // Ein getippter Wert landet mit Enter sofort in der Zelle.
+                lv.vClick(Point.Add(lv.Items[1].SubItems[1].Bounds.Location, new Size(5, 5)));
+                cb.Text = "Leitung";
+                vPressEnter(cb);
+                Assert.Equal("Leitung", lv.Items[1].SubItems[1].Text);
                 Assert.False(cb.Visible);
             }
         }
@@ -144,6 +167,12 @@ namespace Tests
                 Assert.False(combo.bExpand);
                 Assert.Equal("Schmidt", combo.Text);
                 Assert.Equal("Verkauf", args.pItem.pItemData);
+
+                // Name tippen und Enter wählt ihn aus; das Enter landet nicht im Textfeld.
+                combo.Text = "Becker";
+                vPressEnter(combo.Controls.OfType<TextBox>().Single());
+                Assert.Equal("Becker", combo.Text);
+                Assert.Equal(2, combo.SelectedIndex);
             }
         }
 
@@ -167,8 +196,30 @@ namespace Tests
             Assert.Equal(new[] { "Müller" }, Enumerable.Range(0, list.Items.Count).Select(i => list.Items[i].Text));
             list.vSetFilter(new List<string> { "k?ln" });
             Assert.Equal(new[] { "Becker" }, Enumerable.Range(0, list.Items.Count).Select(i => list.Items[i].Text));
-            list.vSetFilter(null);
-            Assert.Equal(3, list.Items.Count);
+            using (Form f = new Form { Controls = { list } })
+            {
+                f.Show();
+                Application.DoEvents();
+                int iPaints = 0;
+                list.Controls[0].Paint += (s, e) => iPaints++;
+                list.vSetFilter(null);
+                Assert.Equal(3, list.Items.Count);
+                // Ohne Filter zeichnet sich die Liste gleich neu, nicht erst nach einem Klick.
+                Application.DoEvents();
+                Assert.NotEqual(0, iPaints);
+            }
+        }
+
+        [Fact]
+        public void ImageHeaderCollection_AddsToOwnerColumns()
+        {
+            System.Windows.Forms.ListView lv = new System.Windows.Forms.ListView();
+            ImageHeaderCollection headers = new ImageHeaderCollection(lv);
+            headers.Add("Name");
+            headers.Add("Gehalt", 80);
+            headers.Add("bild", "Bild");
+            Assert.Equal(new[] { "Name", "Gehalt", "Bild" }, lv.Columns.Cast<ColumnHeader>().Select(c => c.Text));
+            Assert.Same(lv.Columns[1], headers[1]);
         }
 
         [Fact]
