@@ -39,9 +39,9 @@ namespace Tests
         /// </summary>
         private static void vPressEnter(Control c)
         {
-            var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            System.Reflection.MethodInfo pWndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             foreach (int iMsg in new[] { 0x100, 0x102, 0x101 })
-                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, iMsg, (IntPtr)(iMsg == 0x102 ? '\r' : (int)Keys.Return), IntPtr.Zero) });
+                pWndProc.Invoke(c, new object[] { Message.Create(c.Handle, iMsg, (IntPtr)(iMsg == 0x102 ? '\r' : (int)Keys.Return), IntPtr.Zero) });
         }
 
         [Fact]
