@@ -62,6 +62,7 @@ namespace CYTELOR.Drawing.GUI.ListView.ScreenList
 				m_Items = value;
 				vSetSort();
 				vMeasure();
+				m_pParent.Invalidate();
 				Invalidate();
 			}
 		}
