@@ -289,13 +289,14 @@ namespace Tests
 
             byte[] data = pdf.streamCreatePDF(doc).ToArray();
             Assert.True(doc.pPages.Count > 1);
-            Assert.Equal(doc.pPages.Count, PdfReader.Open(new MemoryStream(data), PdfDocumentOpenMode.Import).PageCount);
+            PdfSharp.Pdf.PdfDocument pPdf = PdfReader.Open(new MemoryStream(data), PdfDocumentOpenMode.Import);
+            Assert.Equal(doc.pPages.Count, pPdf.PageCount);
             Assert.Equal("Seite 2 von " + doc.pPages.Count, doc.pPages[1].pObjects.Find(o => o.bIsTypePagenumber).Text);
             // Rechtecke der ersten Seite mit ihrer Füllfarbe (Grauwert): Füllung, x, y, Breite, Höhe in pt (1 mm = 2,83 pt)
             Func<CObject, double> d = v => v is CReal ? ((CReal)v).Value : ((CInteger)v).Value;
             List<double[]> rects = new List<double[]>();
             double fill = 0;
-            foreach (COperator op in ContentReader.ReadContent(PdfReader.Open(new MemoryStream(data), PdfDocumentOpenMode.Import).Pages[0]).OfType<COperator>())
+            foreach (COperator op in ContentReader.ReadContent(pPdf.Pages[0]).OfType<COperator>())
             {
                 if (op.OpCode.Name == "rg")
                     fill = d(op.Operands[0]);
