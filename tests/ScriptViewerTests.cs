@@ -1,7 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using CYTELOR.Drawing.ScriptForm;
@@ -104,10 +107,11 @@ namespace Tests
             using (FormViewer frm = pOpen(strForm()))
                 frm.vPrint();
             PdfDocument doc = null;
+            string pdf = null;
             for (int i = 0; i < 60 && doc == null; i++)
             {
                 Thread.Sleep(500);
-                string pdf = Directory.GetFiles(dir, "*.pdf").Except(before).FirstOrDefault();
+                pdf = Directory.GetFiles(dir, "*.pdf").Except(before).FirstOrDefault();
                 try { doc = pdf == null ? null : PdfReader.Open(pdf, PdfDocumentOpenMode.Import); }
                 catch (Exception) { } // noch nicht fertig geschrieben
             }
@@ -117,6 +121,12 @@ namespace Tests
             Assert.Equal(595, doc.Pages[0].Width.Point, 0);
             PdfDictionary fonts = doc.Pages[0].Resources.Elements.GetDictionary("/Font");
             Assert.Contains(fonts.Elements.Values, f => ((PdfDictionary)((PdfReference)f).Value).Elements.GetName("/BaseFont").Contains("DejaVuSans"));
+            // "Urlaubsantrag" steht wie im Formular 20 mm vom linken und 15 mm vom oberen Rand (1 mm = 2,83 pt)
+            Process p = Process.Start(new ProcessStartInfo("pdftotext", "-bbox \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            Match m = Regex.Match(p.StandardOutput.ReadToEnd(), "xMin=\"([0-9.]+)\" yMin=\"([0-9.]+)\"[^>]*>Urlaubsantrag<");
+            Assert.True(m.Success);
+            Assert.InRange(double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), 19 * 2.83, 21 * 2.83);
+            Assert.InRange(double.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture), 15 * 2.83, 16.5 * 2.83);
         }
 
         [Fact]

@@ -127,6 +127,13 @@ namespace ScriptViewer
 			PrintDocument pd = new PrintDocument();
 			pd.PrintPage += delegate (object sender, PrintPageEventArgs e)
 			{
+				// Mono's printer Graphics (1/100 inch) converts shapes to points, but takes text
+				// positions and font sizes as points already: draw in points, scaled from 1/100 inch.
+				if (Type.GetType("Mono.Runtime") != null)
+				{
+					e.Graphics.PageUnit = GraphicsUnit.Point;
+					e.Graphics.ScaleTransform(0.72f, 0.72f);
+				}
 				CScriptFormEditDraw draw = new CScriptFormEditDraw();
 				draw.vSetGraphics(e.Graphics);
 				m_pView.pDocument.vPrintPage(e, draw);
