@@ -26,7 +26,8 @@ namespace Tests
         private class ClickableList : ColorListCtrl
         {
             public void vClickHeader(int col) { OnColumnClick(new ColumnClickEventArgs(col)); }
-            public void vDragHeader(int from, int to) { OnColumnReordered(new ColumnReorderedEventArgs(from, to, Columns[from])); }
+            // Wie unter Mono: das Event meldet den Index der Spalte als alte Position, umgestellt wird danach.
+            public void vDragHeader(int from, int to) { OnColumnReordered(new ColumnReorderedEventArgs(from, to, Columns[from])); Columns[from].DisplayIndex = to; }
         }
 
         private class ClickableComboList : ComboListView
@@ -48,7 +49,7 @@ namespace Tests
         public void ColorListCtrl_HeaderClickSortsNumbersAndToggles_LayoutKeepsSort()
         {
             ListDescription ld = new ListDescription();
-            foreach (var col in new[] { ("Name", ColumnDescription.Fieldtype.Text), ("Gehalt", ColumnDescription.Fieldtype.Zahl) })
+            foreach (var col in new[] { ("Name", ColumnDescription.Fieldtype.Text), ("Gehalt", ColumnDescription.Fieldtype.Zahl), ("Abteilung", ColumnDescription.Fieldtype.Text) })
             {
                 ColumnDescription cd = ld.pCreateColumnDescription();
                 cd.DBName = col.Item1;
@@ -82,6 +83,11 @@ namespace Tests
                 Assert.Equal("Gehalt", copy.pListDescription.Spalten[0].DBName);
                 Assert.Equal(ld.Spalten[1].ID, copy.pListDescription.Order.ColumnID);
                 Assert.Equal("DESC", copy.pListDescription.Order.Direction);
+
+                // Jede Spalte behält nach dem Ziehen ihre eigene Breite.
+                list.Columns[0].Width += 40;
+                Assert.True(copy.bLoad(list.pSave(), null, null));
+                Assert.Equal(new[] { "Gehalt:0", "Name:40", "Abteilung:0" }, Enumerable.Range(0, 3).Select(i => copy.pListDescription.Spalten[i].DBName + ":" + copy.pListDescription.Spalten[i].Width));
             }
         }
 

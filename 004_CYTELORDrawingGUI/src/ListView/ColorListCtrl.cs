@@ -864,11 +864,11 @@ namespace CYTELOR.Drawing.GUI.ListView
                 if (pList == null)
                     return;
 
-                // Copies every header's width into the visible save-list entries by position,
-                // assuming the headers and visible columns line up one to one.
+                // Copies every header's width into the visible save-list entry at its display
+                // position, as the save list follows the display order.
                 for (int i = 0; i < pList.Count; i++)
                 {
-                    pList[i].Width = Columns[i].Width;
+                    pList[Columns[i].DisplayIndex].Width = Columns[i].Width;
                 }
             }
             catch (Exception ex)
