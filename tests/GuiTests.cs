@@ -84,10 +84,11 @@ namespace Tests
                 Assert.Equal(ld.Spalten[1].ID, copy.pListDescription.Order.ColumnID);
                 Assert.Equal("DESC", copy.pListDescription.Order.Direction);
 
-                // Jede Spalte behält nach dem Ziehen ihre eigene Breite.
+                // Jede Spalte behält nach dem Ziehen ihre eigene Breite; ein zweiter Zug (Name ans Ende) speichert die Reihenfolge am Schirm.
                 list.Columns[0].Width += 40;
+                list.vDragHeader(0, 2);
                 Assert.True(copy.bLoad(list.pSave(), null, null));
-                Assert.Equal(new[] { "Gehalt:0", "Name:40", "Abteilung:0" }, Enumerable.Range(0, 3).Select(i => copy.pListDescription.Spalten[i].DBName + ":" + copy.pListDescription.Spalten[i].Width));
+                Assert.Equal(new[] { "Gehalt:0", "Abteilung:0", "Name:40" }, Enumerable.Range(0, 3).Select(i => copy.pListDescription.Spalten[i].DBName + ":" + copy.pListDescription.Spalten[i].Width));
             }
         }
 

@@ -678,9 +678,10 @@ namespace CYTELOR.Drawing.GUI.ListView
                     return;
 
                 // Display indexes are used as positions in the full column list, so this only
-                // matches while all columns are visible.
-                ColumnDescription pDesc = m_SaveList.Spalten[e.OldDisplayIndex];
-                m_SaveList.Spalten.RemoveAt(e.OldDisplayIndex);
+                // matches while all columns are visible. The header still has its old display
+                // index here; Mono passes its creation index as OldDisplayIndex.
+                ColumnDescription pDesc = m_SaveList.Spalten[e.Header.DisplayIndex];
+                m_SaveList.Spalten.RemoveAt(e.Header.DisplayIndex);
                 m_SaveList.Spalten.Insert(e.NewDisplayIndex, pDesc);
             }
             catch (Exception ex)
