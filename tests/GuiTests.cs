@@ -116,6 +116,7 @@ namespace Tests
                 cb.SelectedIndex = 1;
                 Assert.Equal("Verkauf", lv.Items[0].SubItems[1].Text);
                 Assert.False(cb.Visible);
+                Assert.True(lv.Focused, "nach Auswahl");
 
                 // Ein getippter Wert landet mit Enter sofort in der Zelle.
                 lv.vClick(Point.Add(lv.Items[1].SubItems[1].Bounds.Location, new Size(5, 5)));
@@ -123,6 +124,7 @@ namespace Tests
                 vPressEnter(cb);
                 Assert.Equal("Leitung", lv.Items[1].SubItems[1].Text);
                 Assert.False(cb.Visible);
+                Assert.True(lv.Focused, "nach Enter");
             }
         }
 

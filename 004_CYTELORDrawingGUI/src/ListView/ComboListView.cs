@@ -103,7 +103,7 @@ namespace CYTELOR.Drawing.GUI.ListView
             if (pCmb == null)
                 return;
 
-            pCmb.vSetItem(subItem);
+            pCmb.vSetItem(subItem, this);
 
             // Get Column/subitem bounds
             Rectangle subItemRect = subItem.Bounds;

@@ -18,6 +18,7 @@ namespace CYTELOR.Drawing.GUI.ListView
 		// Member definition
 		// -----------------------------------------------------------------
 		ListViewItem.ListViewSubItem m_pItem = null;
+		System.Windows.Forms.ListView m_pList = null;
 
 		private void InitializeComponent()
 		{
@@ -32,21 +33,24 @@ namespace CYTELOR.Drawing.GUI.ListView
 		/// Methode die das gesetze Item, das editiert werden soll setzt.
 		/// </summary>
 		/// <param name="item">Das zu editierende Item.</param>
-		public void vSetItem (ListViewItem.ListViewSubItem item)
+		/// <param name="list">Die Liste, die nach dem Editieren den Fokus zurückbekommt.</param>
+		public void vSetItem (ListViewItem.ListViewSubItem item, System.Windows.Forms.ListView list)
 		{
 			m_pItem = item;
+			m_pList = list;
 		}//end of vSetItem
 
 		private void ListViewCombo_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			switch (e.KeyChar)
 			{
-				// Enter writes the text back and hides the box; Mono raises no Leave when the
-				// focused box is hidden.
+				// Enter writes the text back, hides the box and gives the focus back to the list;
+				// Mono moves no focus away from a hidden box and raises no Leave.
 				case '\r':
 					if (null != m_pItem)
 						m_pItem.Text = this.Text;
 					this.Visible = false;
+					m_pList.Focus();
 					break;
 				// Escape restores the sub-item's current text before hiding, so the Leave handler
 				// writes the old value back unchanged.
@@ -69,12 +73,14 @@ namespace CYTELOR.Drawing.GUI.ListView
 		/// <param name="e">Argumente.</param>
 		private void ListViewCombo_SelectedValueChanged(object sender, System.EventArgs e)
 		{
-			// Every selection change is committed at once and closes the editor.
+			// Every selection change is committed at once and closes the editor, giving the focus
+			// back to the list.
 			if (null == m_pItem) return; //error
 			m_pItem.Text = this.Text;
 
 			System.Console.WriteLine("Text gesetzt: {0}",Text);
 			this.Visible = false;
+			m_pList.Focus();
 		}//end of ListViewCombo_SelectedValueChanged
 
 		/// <summary>
