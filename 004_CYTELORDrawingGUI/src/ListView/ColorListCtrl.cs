@@ -678,9 +678,10 @@ namespace CYTELOR.Drawing.GUI.ListView
                     return;
 
                 // Display indexes are used as positions in the full column list, so this only
-                // matches while all columns are visible.
-                ColumnDescription pDesc = m_SaveList.Spalten[e.OldDisplayIndex];
-                m_SaveList.Spalten.RemoveAt(e.OldDisplayIndex);
+                // matches while all columns are visible. The header still has its old display
+                // index here; Mono passes its creation index as OldDisplayIndex.
+                ColumnDescription pDesc = m_SaveList.Spalten[e.Header.DisplayIndex];
+                m_SaveList.Spalten.RemoveAt(e.Header.DisplayIndex);
                 m_SaveList.Spalten.Insert(e.NewDisplayIndex, pDesc);
             }
             catch (Exception ex)
@@ -864,11 +865,11 @@ namespace CYTELOR.Drawing.GUI.ListView
                 if (pList == null)
                     return;
 
-                // Copies every header's width into the visible save-list entries by position,
-                // assuming the headers and visible columns line up one to one.
+                // Copies every header's width into the visible save-list entry at its display
+                // position, as the save list follows the display order.
                 for (int i = 0; i < pList.Count; i++)
                 {
-                    pList[i].Width = Columns[i].Width;
+                    pList[Columns[i].DisplayIndex].Width = Columns[i].Width;
                 }
             }
             catch (Exception ex)
