@@ -405,6 +405,21 @@ namespace CYTELOR.Tools
             }
         }
 
+        // compares two keys with the ordering used by Add and iGetIndex
+        private int iCompareKeys(T key, T other)
+        {
+            IComparable pNextKey = (IComparable)other;
+            IComparable pKey = (IComparable)key;
+            if (m_bSortCaseInsensitive)
+            {
+                pNextKey = other.ToString().ToUpper();
+                pKey = key.ToString().ToUpper();
+            }
+            if (m_bSortNatural)
+                return NaturalSort.iNatCompare((string)pKey, (string)pNextKey);
+            return pKey.CompareTo(pNextKey);
+        }
+
         // external: get all values for given key
         public List<U> pGetList(T key)
         {
@@ -420,9 +435,8 @@ namespace CYTELOR.Tools
                 for (int i = nIndex; i >= 0; i--)
                 {
                     IComparable pNextKey = (IComparable)m_pKeys[i];
-                    // This scan uses plain CompareTo, not the case-insensitive or natural ordering
-                    // used by iGetIndex.
-                    if (((IComparable)key).CompareTo(pNextKey) != 0)
+                    // This scan uses the same case-insensitive or natural ordering as iGetIndex.
+                    if (iCompareKeys(key, m_pKeys[i]) != 0)
                     {
                         nIndex = i + 1;
                         break;
@@ -436,7 +450,7 @@ namespace CYTELOR.Tools
                 for (int i = nIndex; i < m_pKeys.Count; i++)
                 {
                     IComparable pNextKey = (IComparable)m_pKeys[i];
-                    if (((IComparable)key).CompareTo(pNextKey) != 0) break;
+                    if (iCompareKeys(key, m_pKeys[i]) != 0) break;
                     values.Add(m_pValues[i]);
                 }
 
@@ -457,7 +471,7 @@ namespace CYTELOR.Tools
                 for (int i = nIndex; i >= 0; i--)
                 {
                     IComparable pNextKey = (IComparable)m_pKeys[i];
-                    if (((IComparable)key).CompareTo(pNextKey) != 0)
+                    if (iCompareKeys(key, m_pKeys[i]) != 0)
                     {
                         nIndex = i + 1;
                         break;
@@ -471,7 +485,7 @@ namespace CYTELOR.Tools
                 for (int i = nIndex; i < m_pKeys.Count; i++)
                 {
                     IComparable pNextKey = (IComparable)m_pKeys[i];
-                    if (((IComparable)key).CompareTo(pNextKey) != 0) break;
+                    if (iCompareKeys(key, m_pKeys[i]) != 0) break;
                     // Result keys are the positions in this list, so they stay ascending.
                     values.Add(i, m_pValues[i]);
                 }
@@ -492,7 +506,7 @@ namespace CYTELOR.Tools
                 for (int j = i; j >= 0; j--)
                 {
                     IComparable pNextKey = (IComparable)m_pKeys[j];
-                    if (((IComparable)key).CompareTo(pNextKey) != 0)
+                    if (iCompareKeys(key, m_pKeys[j]) != 0)
                     {
                         i = j + 1;
                         break;
@@ -507,7 +521,7 @@ namespace CYTELOR.Tools
                 for (; i < m_pKeys.Count; )
                 {
                     IComparable pNextKey = (IComparable)m_pKeys[i];
-                    if (((IComparable)key).CompareTo(pNextKey) != 0) break;
+                    if (iCompareKeys(key, m_pKeys[i]) != 0) break;
                     m_pKeys.RemoveAt(i);
                     m_pValues.RemoveAt(i);
                 }
