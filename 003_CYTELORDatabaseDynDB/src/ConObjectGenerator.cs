@@ -1040,10 +1040,8 @@ namespace CYTELOR.Database.DynDB
                     }
                     else
                     {
-                        // DataSource is set first and FileName right after; the builder stores
-                        // both, so the result depends on how the provider reads them.
-                        oleDbBuilder.DataSource = config.strDBFolder;
-                        oleDbBuilder.FileName = config.strDBName;
+                        // The data source is the full path of the database file.
+                        oleDbBuilder.DataSource = config.strDBFolder + "\\" + config.strDBName;
                         oleDbBuilder.Provider = config.strTreiber;
                         config.strConnectionString = oleDbBuilder.ConnectionString;
                     }
