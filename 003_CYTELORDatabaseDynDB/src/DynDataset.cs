@@ -1235,6 +1235,8 @@ namespace CYTELOR.Database.DynDB
         public Byte[] blobGetFromSQL(string sql)
         {
 #pragma warning disable 168
+            DbConnection cnLocal = null;
+            DbDataReader ds = null;
             try
             {
                 if (bIsNetwork)
@@ -1256,7 +1258,7 @@ namespace CYTELOR.Database.DynDB
                 // This uses a private connection instead of pSQLConnect. It therefore never joins
                 // a running DynTransaction, and uncommitted changes from that transaction cannot
                 // be seen through it.
-                DbConnection cnLocal = pGen.pCreateConnection(strTranslateConnectionString(m_strConnectionString));
+                cnLocal = pGen.pCreateConnection(strTranslateConnectionString(m_strConnectionString));
                 DbCommand cmd = pGen.pCreateCommand(sql, cnLocal);
                 cmd.CommandTimeout = m_iCommandTimeout;
 
@@ -1265,7 +1267,7 @@ namespace CYTELOR.Database.DynDB
                 // SequentialAccess streams the blob, so column 0 must be read front to back in
                 // chunks through GetBytes rather than fetched whole. Only the first row and the
                 // first column are read.
-                DbDataReader ds = cmd.ExecuteReader(CommandBehavior.SequentialAccess);
+                ds = cmd.ExecuteReader(CommandBehavior.SequentialAccess);
                 ds.Read();
 
                 //Schritt 1: Forderte Puffergröße
@@ -1304,8 +1306,8 @@ namespace CYTELOR.Database.DynDB
                     if (iSizeNeeded < 1000) break;
                 }
 
-                // On an empty or NULL blob this returns before the reader and connection are
-                // closed, so cnLocal stays open.
+                // On an empty or NULL blob this returns early; the finally block closes the
+                // reader and connection.
                 if (ret == null)
                     return null;
 
@@ -1320,6 +1322,13 @@ namespace CYTELOR.Database.DynDB
                 m_strError = "Exception: " + e.Message;
                 vAddLog(e.Message, 10);
                 return null; //Fehler aufgetreten
+            }
+            finally
+            {
+                if (ds != null)
+                    ds.Close();
+                if (cnLocal != null)
+                    cnLocal.Close();
             }
 #pragma warning restore 168
         }//blobGetFromSQL
@@ -1763,11 +1772,11 @@ namespace CYTELOR.Database.DynDB
                 }
                 else
                 {
-                    // Every "." is replaced by "," before parsing, so this assumes a comma decimal
-                    // culture. A value with a comma goes through double, one without goes through
-                    // long.
-                    string strhelp = data.Replace(".", ",");
-                    if (strhelp.IndexOf(",") >= 0)
+                    // Every "." is replaced by the current culture's decimal separator before
+                    // parsing. A value with that separator goes through double, one without goes
+                    // through long.
+                    string strhelp = data.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
+                    if (strhelp.IndexOf(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator) >= 0)
                         m_pCurrentRow[index] = (object)double.Parse(strhelp);
                     else
 #pragma warning disable 168
@@ -2141,7 +2150,7 @@ namespace CYTELOR.Database.DynDB
                 bCreateCOnnection = false;
 
                 // bDummyTransaction receives the broker's flag when a new connection is fetched.
-                // It is then overwritten with the current transaction count.
+                // It is then overwritten with whether the command runs on the transaction connection.
                 bDummyTransaction = m_bInTransaction;
 
                 // The connection is chosen in this order: the object's own or the transaction
@@ -2156,15 +2165,13 @@ namespace CYTELOR.Database.DynDB
                         bCreateCOnnection = true;
                     }
                 }
-                // When a transaction is active, m_bInTransaction is set to true even for a freshly
-                // brokered connection. pTrans is then attached to a command that may be on a
-                // different connection.
-                m_bInTransaction = bDummyTransaction = (iTransactionActiveLocal > 0);
+                // pTrans is attached only when the command runs on the transaction connection.
+                bDummyTransaction = (iTransactionActiveLocal > 0 && cn == pConnection);
                     
                 DbCommand cmd = pGen.pCreateCommand(sql, cn.pConnection);
                 cmd.CommandTimeout = m_iCommandTimeout;
                 cmd.CommandType = CommandType.Text;
-                if (iTransactionActiveLocal > 0 && m_bInTransaction == true)
+                if (iTransactionActiveLocal > 0 && bDummyTransaction == true)
                     cmd.Transaction = pTrans;
                 cmd.ExecuteNonQuery();
                 if (bCreateCOnnection)
