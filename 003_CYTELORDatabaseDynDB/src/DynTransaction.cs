@@ -138,8 +138,8 @@ namespace CYTELOR.Database.DynDB
         {
             try
             {
-                // The counter is raised before anything can fail, so a start that throws still
-                // counts and must be balanced by Dispose.
+                // The counter is raised before anything can fail; a start that throws lowers it
+                // again in the catch block.
                 iTransactionsActive++;
 
                 // Nested starts only raise the counter; their connection string and generator are
@@ -182,6 +182,7 @@ namespace CYTELOR.Database.DynDB
             }
             catch (Exception ex)
             {
+                iTransactionsActive--;
                 pLog.vAddLog("Fehler beim Starten einer Transaction:\r\n" + ex.Message, 10, "CYTELOR.Database.DynDB.DynTransaction.DynTransaction");
                 // Rethrowing with "throw ex" resets the stack trace to this method.
                 throw ex;
