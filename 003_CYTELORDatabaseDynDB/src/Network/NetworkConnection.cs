@@ -860,7 +860,7 @@ namespace CYTELOR.Database.DynDB.Network
 					//Wegen den Server
 					//http://sqlmanagement.uservoice.com/forums/240604-sql-server/suggestions/5277747-xp-float-to-fix-float-bug-on-sql-server
 					wert = wert.Replace(",", ".");
-					return Convert.ToDouble(wert);
+					return Convert.ToDouble(wert, System.Globalization.CultureInfo.InvariantCulture);
 				}
 				catch (Exception ex)
 				{
@@ -1147,7 +1147,7 @@ namespace CYTELOR.Database.DynDB.Network
 
 			DynDSTemp pDS = m_pDatasets[id];
 
-			// Only the current row is requested, and only if it is not already cached.
+			// Only the current row is requested, even if it is already cached.
 			int iCacheCount = 1;
 
 			int index = pDS.iCurrentRow;
@@ -1169,10 +1169,7 @@ namespace CYTELOR.Database.DynDB.Network
 
 			for (int i = index; i < iTemp; i++)
 			{
-				if (!pDS.pRows.ContainsKey(i))
-				{
-					liRows.Add(i);
-				}
+				liRows.Add(i);
 			}
 
 			DataRow[] pRows = ((INetworkConnection)this).pReloadRows(id, liRows.ToArray());
