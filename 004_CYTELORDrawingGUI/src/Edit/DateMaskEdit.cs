@@ -69,9 +69,9 @@ namespace CYTELOR.Drawing.GUI.Edit
             if (m_Button == null) {
                 return;
             }
-            // ReadOnly can change before the button has a handle or after it is disposed; Enabled
-            // is only synced in between.
-            if (m_Button.IsHandleCreated && !m_Button.IsDisposed) {
+            // ReadOnly can change after the button is disposed; Enabled is only synced before
+            // that.
+            if (!m_Button.IsDisposed) {
                 m_Button.Enabled = !m_Textbox.ReadOnly;
             }
         }
