@@ -23,8 +23,9 @@ namespace CYTELOR.Drawing.GUI.ListView.ImageListView
             this.Text = text;
         }
 
-        public ImageHeader(string key, string text) : base(key)
+        public ImageHeader(string key, string text)
         {
+            this.Name = key;
             this.Text = text;
         }
     }
