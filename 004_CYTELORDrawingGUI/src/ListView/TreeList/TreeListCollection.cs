@@ -8,7 +8,7 @@ namespace CYTELOR.Drawing.GUI.ListView.TreeList
 	/// <summary>
 	/// Collection für die Liste der Rootitems des Controls für einen TypeSafe auf ListViewItems.
 	/// </summary>
-	public class TreeListCollection<TTreeListItem>: CollectionBase
+	public class TreeListCollection<TTreeListItem>: CollectionBase, IEnumerable
 	{
 		/// <summary>
 		/// Raised after every change; it must be set before Add, Insert, Remove, RemoveAt or Clear,
@@ -44,6 +44,11 @@ namespace CYTELOR.Drawing.GUI.ListView.TreeList
 		}//end of set
 
 		public int Count {get {return ItemsBase.Count;}}
+
+		public new IEnumerator GetEnumerator()
+		{
+			return ItemsBase.GetEnumerator();
+		}//end of GetEnumerator
 
 		//kopiert aus einem anderen Collection Objekt
 		public void AddRange(TreeListCollection<TreeListItem> value)
