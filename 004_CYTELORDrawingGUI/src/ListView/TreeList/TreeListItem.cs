@@ -780,6 +780,7 @@ namespace CYTELOR.Drawing.GUI.ListView.TreeList
             for (int i = 0; i < m_pChilds.Count; i--, i++)
             {
                 m_pChilds[i].vClear();
+                m_pChilds[i].vRemoveFromListView();
                 m_pChilds[i].m_pParent = null;
                 m_pChilds.RemoveAt(i);
             }
