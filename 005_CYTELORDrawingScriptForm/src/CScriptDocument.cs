@@ -525,9 +525,11 @@ namespace CYTELOR.Drawing.ScriptForm
             {
                 return true;
             }
-            // Only the page list is cleared. Attachments, snapshots and the print description from
-            // before stay, so loading twice can hit a duplicate attachment key in Add and throw.
+            // Pages, attachments and snapshots are cleared. The print description from before
+            // stays until the loaded data replaces it.
             this.m_Pages.Clear();
+            this.m_pAttachments.Clear();
+            this.m_pSnapshots.Clear();
             for (int i = 0; i < o.pObjekte.Count; i++)
             {
                 SSO obj = o.pObjekte[i];
@@ -809,6 +811,11 @@ namespace CYTELOR.Drawing.ScriptForm
         public bool bSaveToString(out String str, bool withData = true)
         {
             SSO so = this.pSave(false, withData);
+            if (so == null)
+            {
+                str = "";
+                return false;
+            }
             str = so.strSave();
             return true;
         }
