@@ -446,6 +446,7 @@ namespace CYTELOR.Drawing.ScriptForm.DrawElemente
                         rctF.Y = (size.Height - rctF.Height) / 2 + pos.Y;
                         
                         pGraphics.DrawImage(im, rctF);
+                        im.Dispose();
                     }
                 }
                 catch (Exception)
