@@ -420,6 +420,7 @@ namespace CYTELOR.Drawing.ScriptForm.DrawElemente
             // drawing.
             m_strLines = "";
             m_pPanelParent = parent;
+            m_pParentControl = parent;
         }
 
         private Control pGetControl(string id)
