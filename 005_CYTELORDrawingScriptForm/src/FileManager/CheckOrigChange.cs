@@ -50,10 +50,11 @@ namespace CYTELOR.Drawing.ScriptForm.FileManager
 
             // Originaldatei hat sich geändert
             DlgChangedOrig dlg = new DlgChangedOrig(file, bSmallDialog, parentHash);
-            // Any result other than OK cancels, signalled by null; changed stays false on every
-            // path.
+            // Any result other than OK cancels, signalled by null; changed is set only after
+            // OK.
             if (dlg.ShowDialog() != DialogResult.OK) return null;
 
+            changed = true;
             file = dlg.pFile;
             return file;
         }
