@@ -569,6 +569,8 @@ namespace CYTELOR.Drawing.ScriptForm
             pe.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.High;   //Wichtig: auf High setzen
             pe.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;    //falls Smoothing gewünscht
             pe.Graphics.DrawImageUnscaled(bmp, r.X, r.Y, r.Width, r.Height);
+            g.Dispose();
+            bmp.Dispose();
 
         }
 
