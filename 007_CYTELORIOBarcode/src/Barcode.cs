@@ -283,7 +283,7 @@ namespace CYTELOR.IO.Barcode
 
         public override bool Equals(object obj)
         {
-            if (obj.GetType() != typeof(SmallUID))
+            if (obj == null || obj.GetType() != typeof(SmallUID))
                 return false;
 
             SmallUID idTMP = (SmallUID)obj;
@@ -298,7 +298,10 @@ namespace CYTELOR.IO.Barcode
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            int iHash = 17;
+            for (int i = 0; i < m_pUID.Length; i++)
+                iHash = unchecked(iHash * 31 + m_pUID[i]);
+            return iHash;
         }
 
         public Byte[] ToByteArray()
@@ -310,6 +313,10 @@ namespace CYTELOR.IO.Barcode
 
         public static Boolean operator ==(SmallUID id, SmallUID id2)
         {
+            if (ReferenceEquals(id, id2))
+                return true;
+            if ((object)id == null || (object)id2 == null)
+                return false;
             for (int i = 0; i < id.m_pUID.Length; i++)
                 if (id2.m_pUID[i] != id.m_pUID[i])
                     return false;
