@@ -147,6 +147,8 @@ namespace CYTELOR.IO.Files.Interfaces
 			this.m_dtLastAccessUTC = file.m_dtLastAccessUTC;
 			this.m_iFileSize = file.m_iFileSize;
 			this.m_iFiletypes = file.m_iFiletypes;
+			this.m_bOverwrite = file.m_bOverwrite;
+			this.m_bEnableMirror = file.m_bEnableMirror;
 			// The content array gets its own copy so that changing bytes in one object leaves the
 			// other untouched; a null blob stays null.
 			if (file.m_pOrigDB.blobContent != null)
