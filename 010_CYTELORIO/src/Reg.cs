@@ -771,12 +771,12 @@ namespace CYTELOR.IO
 			if (key.StartsWith("HKEY_LOCAL_MACHINE"))
 			{
 				hKey = Registry.LocalMachine;
-				subKey = key.Substring(19);
+				subKey = (key.Length > 19) ? key.Substring(19) : "";
 			}
 			else if (key.StartsWith("HKEY_CURRENT_USER"))
 			{
 				hKey = Registry.CurrentUser;
-				subKey = key.Substring(18);
+				subKey = (key.Length > 18) ? key.Substring(18) : "";
 			}
 
 			if ((m_pRegistryObject != null) && (!m_bUseNoFile))
