@@ -427,6 +427,10 @@ namespace CYTELOR.IO.ScriptListDescription
 		public ListDescription pCopy()
 		{
 			ListDescription l = new CYTELOR.IO.ScriptListDescription.ListDescription();
+			l.m_pRightslist = m_pRightslist;
+			l.m_bRightsOverride = m_bRightsOverride;
+			l.m_bNeedRights = m_bNeedRights;
+			l.vSetEnvironment(m_pCols.iLCID, m_bIsOracle);
 			CYTELOR.IO.ScriptSave.SSO o = pSaveSSO();
 			l.bLoad(o);
 			return l;
