@@ -506,7 +506,10 @@ namespace CYTELOR.Network.Communications.Client
                     if (this.m_pPingTimer != null)
                     {
                         this.m_bClosePing = true;
-                        this.m_pPingTimer.Join();
+                        if (this.m_pPingTimer != Thread.CurrentThread)
+                        {
+                            this.m_pPingTimer.Join();
+                        }
                         this.m_pPingTimer = null;
                     }
                 }
@@ -794,6 +797,7 @@ namespace CYTELOR.Network.Communications.Client
             using (CYTELOR.Network.Communications.Interface.Communication.MemoryLease memoryLease = new CYTELOR.Network.Communications.Interface.Communication.MemoryLease(this.m_pMemory))
             {
                 this.m_bSuspendLog = true;
+                ChannelFactory<ICoreServices> cf = null;
                 try
                 {
                     NetNamedPipeBinding nb = new NetNamedPipeBinding();
@@ -806,7 +810,7 @@ namespace CYTELOR.Network.Communications.Client
                     {
                         strAddr = "net.pipe://127.0.0.1/valrorio_" + m_strInstancename + "/core";
                     }
-                    ChannelFactory<ICoreServices> cf = new ChannelFactory<ICoreServices>(nb, strAddr);
+                    cf = new ChannelFactory<ICoreServices>(nb, strAddr);
                     ICoreServices iC = cf.CreateChannel();
 
                     SOHMemoryStream psSendInOut = new SOHMemoryStream();
@@ -899,6 +903,26 @@ namespace CYTELOR.Network.Communications.Client
                     result = null;
                     return false;
                 }
+                finally
+                {
+                    vCloseCoreFactory(cf);
+                }
+            }
+        }
+
+        private static void vCloseCoreFactory(ChannelFactory<ICoreServices> cf)
+        {
+            if (cf == null)
+            {
+                return;
+            }
+            try
+            {
+                cf.Close();
+            }
+            catch
+            {
+                cf.Abort();
             }
         }
         /// <summary>
