@@ -4,6 +4,7 @@ using CYTELOR.Network.Communications.Interface;
 using System.ServiceModel;
 using CYTELOR.Network.Communications.Interface.Callback;
 using CYTELOR.Log.Logdata;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using CYTELOR.Network.Communications.Encryption;
 using CYTELOR.Network.Communications.Interface.DataObjects;
@@ -16,9 +17,43 @@ namespace CYTELOR.Network.Communications.Client
     {
 	SOHMemoryStream m_pLog = null;
 
+	private sealed class MessageBinder : SerializationBinder
+	{
+	    public override Type BindToType(string assemblyName, string typeName)
+	    {
+		Type t = Type.GetType(typeName + ", " + assemblyName, false);
+		if (t == null || !bIsAllowed(t))
+		    throw new SerializationException("Type not permitted: " + typeName);
+		return t;
+	    }
+
+	    private static bool bIsAllowed(Type t)
+	    {
+		if (t.IsArray)
+		    return bIsAllowed(t.GetElementType());
+		if (t.IsGenericType)
+		{
+		    Type d = t.GetGenericTypeDefinition();
+		    if (d != typeof(List<>) && d != typeof(Nullable<>) && !bIsOwn(d))
+			return false;
+		    foreach (Type a in t.GetGenericArguments())
+			if (!bIsAllowed(a))
+			    return false;
+		    return true;
+		}
+		return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(DateTime) || t == typeof(decimal) || t == typeof(TimeSpan) || t == typeof(Guid) || bIsOwn(t);
+	    }
+
+	    private static bool bIsOwn(Type t)
+	    {
+		return t.Assembly == typeof(ClientNotification).Assembly || t.Assembly == typeof(LogMessages).Assembly || t.Assembly == typeof(LogMessage).Assembly || t.Assembly == typeof(Textmessage).Assembly;
+	    }
+	}
+
         public void vSendMessage(string messageType, byte[] message)
         {
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new MessageBinder();
 
 	    Object pMsg = null;
 
@@ -74,6 +109,7 @@ namespace CYTELOR.Network.Communications.Client
 		    m_pLog.Position = 0;
 
 		    BinaryFormatter formatter = new BinaryFormatter();
+		    formatter.Binder = new MessageBinder();
 
 		    List<LogMessage> pLogMessages = (List<LogMessage>) formatter.Deserialize(m_pLog);
 
