@@ -26,9 +26,11 @@ namespace CYTELOR.Network.Communications.Interface.Communication
 
         public void Dispose()
         {
-            // Disposing twice is harmless to the manager: the second Remove finds no key, and the
-            // slot is refilled only if empty.
+            // The buffer is returned only once; later calls to Dispose do nothing.
+            if (m_pBuffer == null)
+                return;
             m_pParent.vReturnMemory(m_pBuffer);
+            m_pBuffer = null;
         }
 
     }
