@@ -78,10 +78,9 @@ namespace BrareVan.ExchangeObjects {
 			public string strName {
 				get { return this.m_strName; }
 				set { 
-					// There is no null guard, so once null has been stored the next write throws
-					// NullReferenceException on this Equals call. The other string setters in this
-					// class behave the same way.
-					if (!this.m_strName.Equals( value )) {
+					// The static string.Equals compares safely when either value is null. The other
+					// string setters in this class do the same.
+					if (!string.Equals(this.m_strName, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strName = value; 
@@ -94,7 +93,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strMaxGGradVerbundID {
 				get { return this.m_strMaxGGradVerbundID; }
 				set { 
-					if (!this.m_strMaxGGradVerbundID.Equals( value )) {
+					if (!string.Equals(this.m_strMaxGGradVerbundID, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strMaxGGradVerbundID = value; 
@@ -116,7 +115,7 @@ namespace BrareVan.ExchangeObjects {
 				set { 
 					// The column is a string, so the remarks' codes 0 to 3 are kept as text and
 					// are not checked against that list.
-					if (!this.m_strAuftragsart.Equals( value )) {
+					if (!string.Equals(this.m_strAuftragsart, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strAuftragsart = value; 
@@ -136,7 +135,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strDatentraegerTyp {
 				get { return this.m_strDatentraegerTyp; }
 				set { 
-					if (!this.m_strDatentraegerTyp.Equals( value )) {
+					if (!string.Equals(this.m_strDatentraegerTyp, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strDatentraegerTyp = value; 
@@ -149,7 +148,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strEmpfaenger {
 				get { return this.m_strEmpfaenger; }
 				set { 
-					if (!this.m_strEmpfaenger.Equals( value )) {
+					if (!string.Equals(this.m_strEmpfaenger, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strEmpfaenger = value; 
@@ -162,7 +161,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strAnmerkung {
 				get { return this.m_strAnmerkung; }
 				set { 
-					if (!this.m_strAnmerkung.Equals( value )) {
+					if (!string.Equals(this.m_strAnmerkung, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strAnmerkung = value; 
@@ -175,7 +174,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strDateien {
 				get { return this.m_strDateien; }
 				set { 
-					if (!this.m_strDateien.Equals( value )) {
+					if (!string.Equals(this.m_strDateien, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strDateien = value; 
@@ -219,7 +218,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strTgbNrID {
 				get { return this.m_strTgbNrID; }
 				set { 
-					if (!this.m_strTgbNrID.Equals( value )) {
+					if (!string.Equals(this.m_strTgbNrID, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strTgbNrID = value; 
@@ -235,7 +234,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strTgbNr {
 				get { return this.m_strTgbNr; }
 				set { 
-					if (!this.m_strTgbNr.Equals( value )) {
+					if (!string.Equals(this.m_strTgbNr, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strTgbNr = value; 
@@ -251,7 +250,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strJobIDVerbund {
 				get { return this.m_strJobIDVerbund; }
 				set { 
-					if (!this.m_strJobIDVerbund.Equals( value )) {
+					if (!string.Equals(this.m_strJobIDVerbund, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strJobIDVerbund = value; 
@@ -264,7 +263,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strBetreff {
 				get { return this.m_strBetreff; }
 				set { 
-					if (!this.m_strBetreff.Equals( value )) {
+					if (!string.Equals(this.m_strBetreff, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strBetreff = value; 
@@ -280,7 +279,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strErsteller {
 				get { return this.m_strErsteller; }
 				set { 
-					if (!this.m_strErsteller.Equals( value )) {
+					if (!string.Equals(this.m_strErsteller, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strErsteller = value; 
@@ -293,7 +292,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strSperrvermerke {
 				get { return this.m_strSperrvermerke; }
 				set { 
-					if (!this.m_strSperrvermerke.Equals( value )) {
+					if (!string.Equals(this.m_strSperrvermerke, value)) {
 						this.m_bModified = true;
 					}
 					this.m_strSperrvermerke = value; 
@@ -309,35 +308,35 @@ namespace BrareVan.ExchangeObjects {
               			// is matched.
               			fieldname = fieldname.ToUpper();
     		  		  if ("STRNAME".Equals(fieldname))
-              				return this.strName.ToString();
+              				return this.strName;
 		  		  if ("STRMAXGGRADVERBUNDID".Equals(fieldname))
-              				return this.strMaxGGradVerbundID.ToString();
+              				return this.strMaxGGradVerbundID;
 		  		  if ("STRAUFTRAGSART".Equals(fieldname))
-              				return this.strAuftragsart.ToString();
+              				return this.strAuftragsart;
 		  		  if ("STRDATENTRAEGERTYP".Equals(fieldname))
-              				return this.strDatentraegerTyp.ToString();
+              				return this.strDatentraegerTyp;
 		  		  if ("STREMPFAENGER".Equals(fieldname))
-              				return this.strEmpfaenger.ToString();
+              				return this.strEmpfaenger;
 		  		  if ("STRANMERKUNG".Equals(fieldname))
-              				return this.strAnmerkung.ToString();
+              				return this.strAnmerkung;
 		  		  if ("STRDATEIEN".Equals(fieldname))
-              				return this.strDateien.ToString();
+              				return this.strDateien;
 		  		  if ("DTEXPORTDATUM".Equals(fieldname))
               				return this.dtExportDatum.ToShortDateString();
 		  		  if ("IFLAGS".Equals(fieldname))
               				return this.iFlags.ToString();
 		  		  if ("STRTGBNRID".Equals(fieldname))
-              				return this.strTgbNrID.ToString();
+              				return this.strTgbNrID;
 		  		  if ("STRTGBNR".Equals(fieldname))
-              				return this.strTgbNr.ToString();
+              				return this.strTgbNr;
 		  		  if ("STRJOBIDVERBUND".Equals(fieldname))
-              				return this.strJobIDVerbund.ToString();
+              				return this.strJobIDVerbund;
 		  		  if ("STRBETREFF".Equals(fieldname))
-              				return this.strBetreff.ToString();
+              				return this.strBetreff;
 		  		  if ("STRERSTELLER".Equals(fieldname))
-              				return this.strErsteller.ToString();
+              				return this.strErsteller;
 		  		  if ("STRSPERRVERMERKE".Equals(fieldname))
-              				return this.strSperrvermerke.ToString();
+              				return this.strSperrvermerke;
                 		return base[fieldname];
             		}
 
