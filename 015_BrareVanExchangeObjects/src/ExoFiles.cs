@@ -71,9 +71,8 @@ namespace BrareVan.ExchangeObjects {
 			public string strUserAdd {
 				get { return this.m_strUserAdd; }
 				set { 
-					// If this field holds null from an earlier write, this Equals throws
-					// NullReferenceException.
-					if (!this.m_strUserAdd.Equals( value )) {
+					// The static comparison also handles a field that holds null from an earlier write.
+					if (!string.Equals( this.m_strUserAdd, value )) {
 						this.m_bModified = true;
 					}
 					this.m_strUserAdd = value; 
@@ -86,7 +85,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strBriefingID {
 				get { return this.m_strBriefingID; }
 				set { 
-					if (!this.m_strBriefingID.Equals( value )) {
+					if (!string.Equals( this.m_strBriefingID, value )) {
 						this.m_bModified = true;
 					}
 					this.m_strBriefingID = value; 
@@ -99,7 +98,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strFilename {
 				get { return this.m_strFilename; }
 				set { 
-					if (!this.m_strFilename.Equals( value )) {
+					if (!string.Equals( this.m_strFilename, value )) {
 						this.m_bModified = true;
 					}
 					this.m_strFilename = value; 
@@ -112,7 +111,7 @@ namespace BrareVan.ExchangeObjects {
 			public string strPath {
 				get { return this.m_strPath; }
 				set { 
-					if (!this.m_strPath.Equals( value )) {
+					if (!string.Equals( this.m_strPath, value )) {
 						this.m_bModified = true;
 					}
 					this.m_strPath = value; 
@@ -128,13 +127,13 @@ namespace BrareVan.ExchangeObjects {
     		  		  if ("DTDATEADD".Equals(fieldname))
               				return this.dtDateAdd.ToShortDateString();
 		  		  if ("STRUSERADD".Equals(fieldname))
-              				return this.strUserAdd.ToString();
+              				return this.strUserAdd;
 		  		  if ("STRBRIEFINGID".Equals(fieldname))
-              				return this.strBriefingID.ToString();
+              				return this.strBriefingID;
 		  		  if ("STRFILENAME".Equals(fieldname))
-              				return this.strFilename.ToString();
+              				return this.strFilename;
 		  		  if ("STRPATH".Equals(fieldname))
-              				return this.strPath.ToString();
+              				return this.strPath;
                 		return base[fieldname];
             		}
 
