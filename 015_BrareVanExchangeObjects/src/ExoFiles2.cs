@@ -320,7 +320,7 @@ namespace BrareVan.ExchangeObjects {
 		  		  if ("STRNAME".Equals(fieldname))
               				return this.strName.ToString();
 		  		  if ("BLOBCONTENT".Equals(fieldname))
-              				return this.blobContent.ToString();
+              				return this.blobContent == null ? "" : Convert.ToBase64String(this.blobContent);
 		  		  if ("ITYP".Equals(fieldname))
               				return this.iTyp.ToString();
 		  		  if ("STRPARENTHASH".Equals(fieldname))
