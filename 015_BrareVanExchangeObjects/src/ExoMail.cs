@@ -235,10 +235,10 @@ namespace BrareVan.ExchangeObjects {
 					return strSubject.ToString(); 
 				if (fieldname.Equals("STRBODY"))
 					return strBody.ToString(); 
-				// Throws NullReferenceException when no attachment is set, and yields the array
-				// type name rather than its content.
+				// Yields the attachment content as Base64, or an empty string when no attachment
+				// is set.
 				if (fieldname.Equals("BLOBATTCH"))
-					return blobAttch.ToString(); 
+					return blobAttch == null ? "" : Convert.ToBase64String(blobAttch); 
 				if (fieldname.Equals("IFLAGS"))
 					return iFlags.ToString(); 
 				if (fieldname.Equals("STRUSERADD"))
