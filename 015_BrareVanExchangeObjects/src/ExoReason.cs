@@ -68,11 +68,11 @@ namespace BrareVan.ExchangeObjects
             {
                 // The modified flag is raised only when the new value differs from the stored one,
                 // and it is never cleared here.
-                if (!m_strUserAdd.Equals(value))
+                if (!m_strUserAdd.Equals(value ?? ""))
                 {
                     m_bModified = true;
                 }
-                m_strUserAdd = value;
+                m_strUserAdd = value ?? "";
             }
         }
         public string strNumber
@@ -83,11 +83,11 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
-                if (!m_strNumber.Equals(value))
+                if (!m_strNumber.Equals(value ?? ""))
                 {
                     m_bModified = true;
                 }
-                m_strNumber = value;
+                m_strNumber = value ?? "";
             }
         }
         public string strDescription
@@ -98,11 +98,11 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
-                if (!m_strDescription.Equals(value))
+                if (!m_strDescription.Equals(value ?? ""))
                 {
                     m_bModified = true;
                 }
-                m_strDescription = value;
+                m_strDescription = value ?? "";
             }
         }
 
