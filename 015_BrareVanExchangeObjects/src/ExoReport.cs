@@ -25,9 +25,8 @@ namespace BrareVan.ExchangeObjects {
 		public string strSQL {
 			set {
 				// Unlike the other records here, null is not mapped to empty; a null assigned here
-				// fails the next comparison against it, in this setter or in the other property
-				// setter.
-				if (!m_strSQL.Equals(value))
+				// is kept as is.
+				if (!String.Equals(m_strSQL, value))
 					m_bModified = true;
 				m_strSQL = value;
 			}
@@ -35,7 +34,7 @@ namespace BrareVan.ExchangeObjects {
 		}
 		public string strReportFile {
 			set {
-				if (!m_strReportFile.Equals(value))
+				if (!String.Equals(m_strReportFile, value))
 					m_bModified = true;
 				m_strReportFile = value;
 			}
@@ -49,9 +48,9 @@ namespace BrareVan.ExchangeObjects {
 			get {
 				fieldname = fieldname.ToUpper();
 				if (fieldname.Equals("STRSQL")) {
-					return strSQL.ToString();
+					return strSQL;
 				} else if (fieldname.Equals("STRREPORTFILE")) {
-					return strReportFile.ToString();
+					return strReportFile;
 				} else
 					return base[fieldname];
 			}
