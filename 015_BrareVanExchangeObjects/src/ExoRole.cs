@@ -22,8 +22,9 @@ namespace BrareVan.ExchangeObjects {
 		}
 		public string strName {
 			set {
-				// Null is not mapped to empty here, so a null value assigned once makes the next
-				// comparison throw.
+				// Null is mapped to empty, so later comparisons and reads do not throw.
+				if (value == null)
+					value = "";
 				if (!m_strName.Equals(value))
 					m_bModified = true;
 				m_strName = value;
