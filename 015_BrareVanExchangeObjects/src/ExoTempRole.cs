@@ -48,7 +48,7 @@ namespace BrareVan.ExchangeObjects
             {
                 // Flags the record only when the value really changes. The flag is never cleared
                 // here.
-                if (!m_strrName.Equals(value))
+                if (!String.Equals(m_strrName, value))
                     m_bModified = true;
                 m_strrName = value;
             }
@@ -88,7 +88,7 @@ namespace BrareVan.ExchangeObjects
             {
                 fieldname = fieldname.ToUpper();
 
-                if (fieldname.Equals("STRRNAME")) return strrName.ToString();
+                if (fieldname.Equals("STRRNAME")) return strrName;
                 if (fieldname.Equals("IRID")) return irID.ToString();
                 if (fieldname.Equals("IRA")) return irA.ToString();
 
