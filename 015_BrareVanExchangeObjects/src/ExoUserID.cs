@@ -91,14 +91,14 @@ namespace BrareVan.ExchangeObjects
         }
 
 		/// <summary>
-		/// Unlike the other record classes, these string setters do not turn null into "", so after
-		/// a null is stored the next assignment throws NullReferenceException when Equals is called
-		/// on it.
+		/// Like the other record classes, these string setters turn null into "", so the stored
+		/// value is never null.
 		/// </summary>
 		public String strUserEdit
         {
             set
             {
+                value = value ?? "";
                 if (!this.m_strUserEdit.Equals(value))
                     this.m_bModified = true;
 
@@ -114,6 +114,7 @@ namespace BrareVan.ExchangeObjects
         {
             set
             {
+                value = value ?? "";
                 if (!this.m_strUserAdd.Equals(value))
                     this.m_bModified = true;
 
@@ -129,6 +130,7 @@ namespace BrareVan.ExchangeObjects
         {
             set
             {
+                value = value ?? "";
                 if (!this.m_strLogin.Equals(value))
                     this.m_bModified = true;
 
@@ -144,6 +146,7 @@ namespace BrareVan.ExchangeObjects
         {
             set
             {
+                value = value ?? "";
                 if (!this.m_strRoleID.Equals(value))
                     this.m_bModified = true;
 
@@ -159,6 +162,7 @@ namespace BrareVan.ExchangeObjects
         {
             set
             {
+                value = value ?? "";
                 if (!this.m_strName.Equals(value))
                     this.m_bModified = true;
 
@@ -174,6 +178,7 @@ namespace BrareVan.ExchangeObjects
         {
             set
             {
+                value = value ?? "";
                 if (!this.m_strDepartment.Equals(value))
                     this.m_bModified = true;
 
@@ -189,6 +194,7 @@ namespace BrareVan.ExchangeObjects
         {
             set
             {
+                value = value ?? "";
                 if (!this.m_strEMail.Equals(value))
                     this.m_bModified = true;
 
@@ -204,6 +210,7 @@ namespace BrareVan.ExchangeObjects
         {
             set
             {
+                value = value ?? "";
                 if (!this.m_strMainCompany.Equals(value))
                     this.m_bModified = true;
 
