@@ -171,10 +171,9 @@ namespace BrareVan.ExchangeObjects
 
                 switch (fieldname)
                 {
-                    // This gives the array's type name, not its contents, and a null blob makes it
-                    // throw NullReferenceException.
+                    // This gives the blob contents as Base64 text; a null blob gives an empty string.
                     case "BLOBLOGDATA":
-                        return this.blobLogData.ToString();
+                        return this.blobLogData == null ? "" : Convert.ToBase64String(this.blobLogData);
                     case "STRTYPE":
                         return this.strType.ToString();
                     case "STRADDUSER":
