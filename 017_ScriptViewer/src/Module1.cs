@@ -727,14 +727,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Only WM_CHAR (258) is handled here, and only when a document is set and the flag at +373 is
+	/// Only WM_CHAR (258) is handled here, and only when a document is set and the flag at +372 is
 	/// nonzero. Tab (9) and space (32) are acted on; every message still goes on to the base
 	/// handler.
 	/// </summary>
 	internal static unsafe int ScriptFormWndPreTranslateMessage(CScriptFormWnd* self, tagMSG* pMsg)
 	{
 		uint num = (uint)(*(int*)((byte*)self + 116));
-		if (num != 0 && *(int*)((byte*)pMsg + 4) == 258 && *(byte*)((byte*)self + 373) != 0)
+		if (num != 0 && *(int*)((byte*)pMsg + 4) == 258 && *(byte*)((byte*)self + 372) != 0)
 		{
 			if (*(int*)((byte*)pMsg + 8) == 9)
 			{
