@@ -201,9 +201,8 @@ namespace BrareVan.ExchangeObjects
                 if (fieldname.Equals("STRTITEL")) return this.strTitel.ToString();
                 if (fieldname.Equals("STRFILE")) return this.strFile.ToString();
                 if (fieldname.Equals("STRREMARKS")) return this.strRemarks.ToString();
-                // For a byte array this gives the type name, not the contents, and it throws
-                // NullReferenceException while no image is set.
-                if (fieldname.Equals("BLOBFILEIMAGE")) return this.blobFileImage.ToString();
+                // The image is given as Base64 text, or an empty string while no image is set.
+                if (fieldname.Equals("BLOBFILEIMAGE")) return this.blobFileImage == null ? "" : Convert.ToBase64String(this.blobFileImage);
                 if (fieldname.Equals("STRUSERID")) return this.strUserID.ToString();
                 if (fieldname.Equals("IPAGES")) return this.iPages.ToString();
                 if (fieldname.Equals("STRPRINTER")) return this.strPrinter.ToString();
