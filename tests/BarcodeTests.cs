@@ -16,6 +16,8 @@ namespace Tests
         {
             SmallUID suid = SmallUID.NewUID();
             Assert.Equal(suid, Barcode.suidGetSuid(Barcode.strEncodeSuid(suid)));
+            Assert.Contains(Barcode.suidGetSuid(Barcode.strEncodeSuid(suid)), new System.Collections.Generic.HashSet<SmallUID> { suid });
+            Assert.False(suid == null);
         }
 
         [Fact]

@@ -237,6 +237,10 @@ namespace Tests
                 Assert.Contains("Duplicate", ds.strError);
             }
             Assert.Equal(0, iCount(cs, "SELECT COUNT(*) FROM t_dyn_fail"));
+
+            // Ein Start, der keine Verbindung bekommt, zählt nicht als offene Transaktion.
+            Assert.ThrowsAny<Exception>(() => new DynTransaction(cs.Replace("cytelor_test", "cytelor_fehlt")));
+            Assert.False(DynTransaction.bIsTransactionActive);
         }
 
         [Fact]

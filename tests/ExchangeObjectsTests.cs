@@ -13,6 +13,12 @@ namespace Tests
             Assert.False(pRec.bModified);
             pRec.iStatus = 2;
             Assert.True(pRec.bModified);
+
+            var pFile = new ExoFiles();
+            pFile.strPath = null;
+            pFile.strPath = "Formulare";
+            Assert.Equal("Formulare", pFile["strPath"]);
+            Assert.Equal("", new ExoFiles2()["blobContent"]);
         }
 
         [Fact]

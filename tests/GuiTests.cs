@@ -229,6 +229,7 @@ namespace Tests
             headers.Add("bild", "Bild");
             Assert.Equal(new[] { "Name", "Gehalt", "Bild" }, lv.Columns.Cast<ColumnHeader>().Select(c => c.Text));
             Assert.Same(lv.Columns[1], headers[1]);
+            Assert.Same(lv.Columns[2], lv.Columns["bild"]);
         }
 
         [Fact]
@@ -248,6 +249,7 @@ namespace Tests
 
             root.bExpand = true;
             Assert.Equal(new[] { "Verkauf", "Schmidt", "Hoffmann" }, Enumerable.Range(0, tree.Items.Count).Select(i => tree.Items[i].Text));
+            Assert.Equal(3, tree.Items.Cast<ListViewItem>().Count());
             a.Checked = true;
             Assert.True(root.bIsHalfChecked);
             root.Checked = true;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 using CYTELOR.IO;
 using Xunit;
 
@@ -27,6 +28,9 @@ namespace Tests
                 Assert.True(pReg.bGetEntryList(strKey, pFolder, pValues));
                 // Mono legt Schluesselnamen klein ab.
                 Assert.Equal("unter", ((string)Assert.Single(pFolder)).ToLower());
+                pFolder.Clear();
+                Assert.True(pReg.bGetEntryList("HKEY_CURRENT_USER", pFolder, pValues));
+                Assert.Contains("software", pFolder.Cast<string>().Select(s => s.ToLower()));
 
                 pReg.vRegDeleteValue(strKey + "\\Name");
                 Assert.Equal("leer", pReg.strGet(strKey, "Name", "leer"));

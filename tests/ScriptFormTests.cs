@@ -386,6 +386,8 @@ namespace Tests
             Assert.True(doc.bSave(file));
             CScriptDocument loaded = new CScriptDocument();
             Assert.True(loaded.bLoadLocal(file));
+            // Ein zweites Laden ersetzt Seiten, Anlagen und Snapshots.
+            Assert.True(loaded.bLoadLocal(file));
             Assert.Equal(3, loaded.pPages.Count);
             Assert.Equal(new SizeF(297, 210), loaded.pPages[2].szPagesize);
             Assert.Equal("Anlage", loaded.pAttachments["anlage1"].strPagename);

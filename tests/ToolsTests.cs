@@ -38,6 +38,15 @@ namespace Tests
             pList.Remove("k10");
             Assert.False(pList.ContainsKey("k10"));
             Assert.Equal(2, pList.Count);
+
+            var pNames = new MultiSortList<string, int>();
+            pNames.bSortCaseInsensitive = true;
+            pNames.Add("Abc", 1);
+            pNames.Add("b", 2);
+            pNames.Add("ABC", 3);
+            Assert.Equal(2, pNames.pGetList("abc").Count);
+            pNames.Remove("aBC");
+            Assert.Equal(new[] { "b" }, pNames.Keys);
         }
 
         [Fact]
