@@ -56,7 +56,7 @@ namespace CYTELOR.Database.DynDB
                 return false;
             }
             this.vClose();
-            int num = 0;
+            int iIDsInQuery = 0;
             StringBuilder builder = new StringBuilder();
             for (int i = 0; i < ids.Count; i++)
             {
@@ -66,23 +66,23 @@ namespace CYTELOR.Database.DynDB
                 }
                 string id = (ids[i] == null) ? ids[i] : ids[i].Replace("'", "''");
                 builder.Append("(" + idField + "='" + id + "')");
-                num++;
-                if (num >= this.m_iMaxIDs)
+                iIDsInQuery++;
+                if (iIDsInQuery >= this.m_iMaxIDs)
                 {
-                    bool flag = false;
+                    bool bKeepEmpty = false;
                     if ((i + 1 >= ids.Count) && (this.m_pOpenDatasets.Count == 0))
                     {
-                        flag = true;
+                        bKeepEmpty = true;
                     }
-                    if (!this.bOpenDataset(sql, builder.ToString(), flag, openWrite))
+                    if (!this.bOpenDataset(sql, builder.ToString(), bKeepEmpty, openWrite))
                     {
                         return false;
                     }
                     builder.Clear();
-                    num = 0;
+                    iIDsInQuery = 0;
                 }
             }
-            if (num > 0)
+            if (iIDsInQuery > 0)
             {
                 bool bKeepEmpty = false;
                 if (this.m_pOpenDatasets.Count == 0)
@@ -324,28 +324,28 @@ namespace CYTELOR.Database.DynDB
             }
             set
             {
-                int num = 0;
-                int num2 = value;
-                bool flag = false;
+                int iPos = 0;
+                int iPosInDataset = value;
+                bool bFound = false;
                 for (int i = 0; i < this.m_pOpenDatasets.Count; i++)
                 {
-                    if (num2 >= this.m_pOpenDatasets[i].iRowcount)
+                    if (iPosInDataset >= this.m_pOpenDatasets[i].iRowcount)
                     {
-                        num += this.m_pOpenDatasets[i].iRowcount;
-                        num2 -= this.m_pOpenDatasets[i].iRowcount;
+                        iPos += this.m_pOpenDatasets[i].iRowcount;
+                        iPosInDataset -= this.m_pOpenDatasets[i].iRowcount;
                     }
                     else
                     {
                         this.m_iDataset = i;
-                        this.m_iPosInDataset = num2;
-                        this.m_pOpenDatasets[i].vMove(num2);
-                        num += num2;
-                        this.m_iPos = num;
-                        flag = true;
+                        this.m_iPosInDataset = iPosInDataset;
+                        this.m_pOpenDatasets[i].vMove(iPosInDataset);
+                        iPos += iPosInDataset;
+                        this.m_iPos = iPos;
+                        bFound = true;
                         break;
                     }
                 }
-                if (!flag)
+                if (!bFound)
                 {
                     this.vError("Die Zeile " + value.ToString() + " gibt es nicht im Dataset.", "", "iCurrentRowIndex");
                     this.m_iPos = this.m_iRowCount;

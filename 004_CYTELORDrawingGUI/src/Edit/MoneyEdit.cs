@@ -68,25 +68,25 @@ namespace CYTELOR.Drawing.GUI.Edit
                     }
                     // Number of dots: a length that is an exact multiple of three needs one fewer,
                     // e.g. 6 digits give "123.456" with one dot.
-                    int num2 = length / 3;
-                    if ((num2 * 3) == length)
+                    int iDots = length / 3;
+                    if ((iDots * 3) == length)
                     {
-                        num2--;
+                        iDots--;
                     }
-                    if (num2 == 0)
+                    if (iDots == 0)
                     {
                         base.Text = strToFormat;
                     }
                     else
                     {
-                        for (int i = 0; i < num2; i++)
+                        for (int i = 0; i < iDots; i++)
                         {
                             // Takes three-digit groups from the right; for "1234567" this builds
                             // ".567" then ".234.567", and the head "1" is prepended.
                             str2 = strToFormat.Substring(length - ((i + 1) * 3), 3);
                             str = "." + str2 + str;
                         }
-                        str = strToFormat.Substring(0, length - (3 * num2)) + str;
+                        str = strToFormat.Substring(0, length - (3 * iDots)) + str;
                         base.Text = str;
                     }
                 }
