@@ -434,7 +434,6 @@ namespace CYTELOR.Tools
                 // the run.
                 for (int i = nIndex; i >= 0; i--)
                 {
-                    IComparable pNextKey = (IComparable)m_pKeys[i];
                     // This scan uses the same case-insensitive or natural ordering as iGetIndex.
                     if (iCompareKeys(key, m_pKeys[i]) != 0)
                     {
@@ -449,7 +448,6 @@ namespace CYTELOR.Tools
 
                 for (int i = nIndex; i < m_pKeys.Count; i++)
                 {
-                    IComparable pNextKey = (IComparable)m_pKeys[i];
                     if (iCompareKeys(key, m_pKeys[i]) != 0) break;
                     values.Add(m_pValues[i]);
                 }
@@ -470,7 +468,6 @@ namespace CYTELOR.Tools
 
                 for (int i = nIndex; i >= 0; i--)
                 {
-                    IComparable pNextKey = (IComparable)m_pKeys[i];
                     if (iCompareKeys(key, m_pKeys[i]) != 0)
                     {
                         nIndex = i + 1;
@@ -484,7 +481,6 @@ namespace CYTELOR.Tools
 
                 for (int i = nIndex; i < m_pKeys.Count; i++)
                 {
-                    IComparable pNextKey = (IComparable)m_pKeys[i];
                     if (iCompareKeys(key, m_pKeys[i]) != 0) break;
                     // Result keys are the positions in this list, so they stay ascending.
                     values.Add(i, m_pValues[i]);
@@ -505,7 +501,6 @@ namespace CYTELOR.Tools
 
                 for (int j = i; j >= 0; j--)
                 {
-                    IComparable pNextKey = (IComparable)m_pKeys[j];
                     if (iCompareKeys(key, m_pKeys[j]) != 0)
                     {
                         i = j + 1;
@@ -520,7 +515,6 @@ namespace CYTELOR.Tools
                 // No increment: RemoveAt shifts the next element into index i.
                 for (; i < m_pKeys.Count; )
                 {
-                    IComparable pNextKey = (IComparable)m_pKeys[i];
                     if (iCompareKeys(key, m_pKeys[i]) != 0) break;
                     m_pKeys.RemoveAt(i);
                     m_pValues.RemoveAt(i);
