@@ -1311,10 +1311,6 @@ namespace CYTELOR.Database.DynDB
                 if (ret == null)
                     return null;
 
-                //Nachbereitung: kein vClose wegen Transactions und Connectionpooling        
-                ds.Close();
-                cnLocal.Close();
-
                 return ret;
             }
             catch (Exception e)
@@ -1325,6 +1321,7 @@ namespace CYTELOR.Database.DynDB
             }
             finally
             {
+                //Nachbereitung: kein vClose wegen Transactions und Connectionpooling        
                 if (ds != null)
                     ds.Close();
                 if (cnLocal != null)
