@@ -44,7 +44,7 @@ namespace Tests
             pNames.Add("Abc", 1);
             pNames.Add("b", 2);
             pNames.Add("ABC", 3);
-            Assert.Equal(2, pNames.pGetList("abc").Count);
+            Assert.Equal(new[] { 1, 3 }, pNames.pGetList("abc"));
             pNames.Remove("aBC");
             Assert.Equal(new[] { "b" }, pNames.Keys);
         }

@@ -192,11 +192,11 @@ namespace CYTELOR.Tools
         {
             lock (m_pLockList)
             {
-                // Skips past entries Equal to key so a new duplicate lands after existing equal
-                // ones, keeping insertion order among duplicates.
+                // Skips past entries that compare equal to key so a new duplicate lands after
+                // existing equal ones, keeping insertion order among duplicates.
                 for (int i = index; i < m_pKeys.Count; i++)
                 {
-                    if (!key.Equals(m_pKeys[i]))
+                    if (iCompareKeys(key, m_pKeys[i]) != 0)
                     {
                         m_pKeys.Insert(i, key);
                         m_pValues.Insert(i, value);
