@@ -19,6 +19,7 @@ namespace Tests
             pFile.strPath = "Formulare";
             Assert.Equal("Formulare", pFile["strPath"]);
             Assert.Equal("", new ExoFiles2()["blobContent"]);
+            Assert.Equal("", new ExoBriefing { strLastname = null }["strLastname"]);
         }
 
         [Fact]

@@ -113,8 +113,8 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
-				// The equality check is made on the stored string, and value is then stored as
-				// given, with no null mapping as in ExoBuchenBeschreibung.
+				// Null is stored as "", as in ExoBuchenBeschreibung, so the field is never null.
+				if (value == null) value = "";
 				if (!m_strUserEdit.Equals(value))
 				{
 					m_bModified = true;
@@ -132,6 +132,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strUserAdd.Equals(value))
 				{
 					m_bModified = true;
@@ -166,6 +167,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strLastname.Equals(value))
 				{
 					m_bModified = true;
@@ -183,6 +185,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strFirstname.Equals(value))
 				{
 					m_bModified = true;
@@ -217,6 +220,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strNat1.Equals(value))
 				{
 					m_bModified = true;
@@ -234,6 +238,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strnat2.Equals(value))
 				{
 					m_bModified = true;
@@ -302,6 +307,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strBadgeNo.Equals(value))
 				{
 					m_bModified = true;
@@ -319,6 +325,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strPersonnelNo.Equals(value))
 				{
 					m_bModified = true;
@@ -336,6 +343,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strPlace.Equals(value))
 				{
 					m_bModified = true;
@@ -353,6 +361,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strReason.Equals(value))
 				{
 					m_bModified = true;
@@ -387,6 +396,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strCompany.Equals(value))
 				{
 					m_bModified = true;
@@ -404,6 +414,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strJob.Equals(value))
 				{
 					m_bModified = true;
@@ -421,6 +432,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strBDMNo.Equals(value))
 				{
 					m_bModified = true;
@@ -438,6 +450,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strDepartment.Equals(value))
 				{
 					m_bModified = true;
@@ -455,6 +468,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strContractNo.Equals(value))
 				{
 					m_bModified = true;
@@ -472,6 +486,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strContract.Equals(value))
 				{
 					m_bModified = true;
@@ -625,6 +640,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strRemarks.Equals(value))
 				{
 					m_bModified = true;
@@ -642,6 +658,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strLog.Equals(value))
 				{
 					m_bModified = true;
@@ -807,6 +824,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strUserAdd.Equals(value))
 				{
 					m_bModified = true;
@@ -824,6 +842,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strRoleID.Equals(value))
 				{
 					m_bModified = true;
@@ -841,6 +860,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strBriefingID.Equals(value))
 				{
 					m_bModified = true;
@@ -858,6 +878,7 @@ namespace BrareVan.ExchangeObjects
 			}
 			set
 			{
+				if (value == null) value = "";
 				if (!m_strField.Equals(value))
 				{
 					m_bModified = true;

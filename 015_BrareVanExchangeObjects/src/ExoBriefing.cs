@@ -230,6 +230,7 @@ namespace BrareVan.ExchangeObjects
             {
                 // For a string, Equals is an ordinal, case-sensitive comparison. Changing only the
                 // letter case therefore counts as a modification.
+                if (value == null) value = "";
                 if (!this.m_strUserEdit.Equals(value)) m_bModified = true;
                 m_strUserEdit = value;
             }
@@ -242,6 +243,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strUserAdd.Equals(value)) m_bModified = true;
                 m_strUserAdd = value;
             }
@@ -290,6 +292,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strLastname.Equals(value)) m_bModified = true;
                 m_strLastname = value;
             }
@@ -302,6 +305,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strFirstname.Equals(value)) m_bModified = true;
                 m_strFirstname = value;
             }
@@ -326,6 +330,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strNat1.Equals(value)) m_bModified = true;
                 m_strNat1 = value;
             }
@@ -342,6 +347,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strnat2.Equals(value)) m_bModified = true;
                 m_strnat2 = value;
             }
@@ -378,6 +384,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strPersonnelNo.Equals(value)) m_bModified = true;
                 m_strPersonnelNo = value;
             }
@@ -390,6 +397,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strPlace.Equals(value)) m_bModified = true;
                 m_strPlace = value;
             }
@@ -402,6 +410,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strReason.Equals(value)) m_bModified = true;
                 m_strReason = value;
             }
@@ -486,6 +495,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strBadgeNo.Equals(value)) m_bModified = true;
                 m_strBadgeNo = value;
             }
@@ -510,6 +520,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strCompany.Equals(value)) m_bModified = true;
                 m_strCompany = value;
             }
@@ -522,6 +533,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strJob.Equals(value)) m_bModified = true;
                 m_strJob = value;
             }
@@ -534,6 +546,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strDepartment.Equals(value)) m_bModified = true;
                 m_strDepartment = value;
             }
@@ -546,6 +559,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strBDMNo.Equals(value)) m_bModified = true;
                 m_strBDMNo = value;
             }
@@ -558,6 +572,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strContact.Equals(value)) m_bModified = true;
                 m_strContact = value;
             }
@@ -606,6 +621,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strContractNo.Equals(value)) m_bModified = true;
                 m_strContractNo = value;
             }
@@ -618,6 +634,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strContract.Equals(value)) m_bModified = true;
                 m_strContract = value;
             }
@@ -750,6 +767,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strRemarks.Equals(value)) m_bModified = true;
                 m_strRemarks = value;
             }
@@ -762,6 +780,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strSecRemarks.Equals(value)) m_bModified = true;
                 m_strSecRemarks = value;
             }
@@ -774,6 +793,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strLog.Equals(value)) m_bModified = true;
                 m_strLog = value;
             }
@@ -786,6 +806,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strMainCompany.Equals(value)) m_bModified = true;
                 m_strMainCompany = value;
             }
@@ -798,6 +819,7 @@ namespace BrareVan.ExchangeObjects
             }
             set
             {
+                if (value == null) value = "";
                 if (!this.m_strPlaceOfBirth.Equals(value)) m_bModified = true;
                 m_strPlaceOfBirth = value;
             }
@@ -934,8 +956,8 @@ namespace BrareVan.ExchangeObjects
                 // "05.03.2010" under a German culture and "3/5/2010" under en-US.
                 if (fieldname.Equals("DTDATEEDIT")) return this.dtDateEdit.ToShortDateString();
                 if (fieldname.Equals("DTDATEADD")) return this.dtDateAdd.ToShortDateString();
-                // ToString on a string field returns the field itself. If the field had been set
-                // to null, this line would throw instead of returning.
+                // ToString on a string field returns the field itself. The setters store null as
+                // "", so the field is never null here.
                 if (fieldname.Equals("STRUSEREDIT")) return this.strUserEdit.ToString();
                 if (fieldname.Equals("STRUSERADD")) return this.strUserAdd.ToString();
                 // Int fields come back in decimal form, for example 1 as "1". Writing that text
@@ -1010,8 +1032,7 @@ namespace BrareVan.ExchangeObjects
                 // base indexer. Dates have to be set through their properties. Each write goes
                 // through the property setter, so m_bModified is raised whenever the value
                 // changes. The value is already a string, so the (string) casts always succeed. A
-                // null value is stored as null in the string field, and the next compare or read
-                // of that field then throws. For int fields, Convert.ToInt32 turns a null string
+                // null value is stored as "" in the string field. For int fields, Convert.ToInt32 turns a null string
                 // into 0 and throws FormatException on text such as "" or "abc". A number outside
                 // the int range throws OverflowException. In each failing case the field keeps its
                 // old value.
