@@ -46,7 +46,7 @@ namespace CYTELOR.Network.Communications.Client
 
 	    private static bool bIsOwn(Type t)
 	    {
-		return t.Assembly == typeof(ClientNotification).Assembly || t.Assembly == typeof(LogMessages).Assembly || t.Assembly == typeof(LogMessage).Assembly || t.Assembly == typeof(Textmessage).Assembly;
+		return t.Assembly == typeof(Callback_Base).Assembly;
 	    }
 	}
 
