@@ -2168,7 +2168,7 @@ namespace CYTELOR.Database.DynDB
                 DbCommand cmd = pGen.pCreateCommand(sql, cn.pConnection);
                 cmd.CommandTimeout = m_iCommandTimeout;
                 cmd.CommandType = CommandType.Text;
-                if (iTransactionActiveLocal > 0 && bDummyTransaction == true)
+                if (bDummyTransaction)
                     cmd.Transaction = pTrans;
                 cmd.ExecuteNonQuery();
                 if (bCreateCOnnection)
