@@ -15,8 +15,9 @@ namespace Tests
         public void SmallUID_EncodeDecode_RoundTrip()
         {
             SmallUID suid = SmallUID.NewUID();
-            Assert.Equal(suid, Barcode.suidGetSuid(Barcode.strEncodeSuid(suid)));
-            Assert.Contains(Barcode.suidGetSuid(Barcode.strEncodeSuid(suid)), new System.Collections.Generic.HashSet<SmallUID> { suid });
+            SmallUID suidDecoded = Barcode.suidGetSuid(Barcode.strEncodeSuid(suid));
+            Assert.Equal(suid, suidDecoded);
+            Assert.Contains(suidDecoded, new System.Collections.Generic.HashSet<SmallUID> { suid });
             Assert.False(suid == null);
         }
 
