@@ -259,6 +259,14 @@ namespace Tests
             Assert.Equal(1, iCount(built, "SELECT 1"));
             Assert.False(ConObjectGenerator.pGen.bLoad(pLoadCfg(), "NoSuchSection"));
 
+            // Ein eigener ConnectionString behält seine Platzhalter für die nächste Anmeldung.
+            SSO pDirect = new SSO("Direkt");
+            pDirect.vAddAtt("ConnectionString", "Server=db;Uid=<user>;Pwd=<pass>");
+            DBConfig pConfig = new DBConfig();
+            Assert.True(pConfig.bLoad(pDirect, "Direkt"));
+            pConfig.strCreateConnectionString("anna", "eins");
+            Assert.Equal("Server=db;Uid=bernd;Pwd=zwei", pConfig.strCreateConnectionString("bernd", "zwei"));
+
             ConObjectGenerator.vRestoreConnection("MAIN");
             Assert.Same(main, ConObjectGenerator.pGen);
 

@@ -896,7 +896,7 @@ namespace CYTELOR.Database.DynDB
                 if (config.bIsDirectConnectionString)
                 {
                     //Has own connect string
-                    config.strConnectionString = config.strConnectionString.Replace("<user>", username).Replace("<pass>", password);
+                    config.strConnectionString = config.strConnectionTemplate.Replace("<user>", username).Replace("<pass>", password);
                     return config.strConnectionString;
                 }
 

@@ -35,6 +35,7 @@ namespace CYTELOR.Database.DynDB
         private bool m_bIsNTAuth = false;
         private bool m_bIsDirectConnectionString = false;
         private string m_strConnectionString = "";
+        private string m_strConnectionTemplate = "";
         private string m_strODBCConnectionString = "";
         private int m_iCommandTimeout = 30;
         private List<string> m_strUris = new List<string>();
@@ -128,6 +129,14 @@ namespace CYTELOR.Database.DynDB
             set { m_strConnectionString = value; }
         }
         /// <summary>
+        /// Eigener ConnectionString wie geladen, mit den Platzhaltern &lt;user&gt; und &lt;pass&gt;
+        /// </summary>
+        public string strConnectionTemplate
+        {
+            get { return m_strConnectionTemplate; }
+            set { m_strConnectionTemplate = value; }
+        }
+        /// <summary>
         /// ODBC ConnectionString zum selben SQL Server
         /// </summary>
         public string strODBCConnectionString
@@ -188,6 +197,7 @@ namespace CYTELOR.Database.DynDB
                         case "COMMANDTIMEOUT": m_iCommandTimeout = int.Parse(strValue); break;
                         case "CONNECTIONSTRING":
                             m_strConnectionString = strValue;
+                            m_strConnectionTemplate = strValue;
                             m_bIsDirectConnectionString = true;
                             break;
                         case "URIS":
