@@ -442,8 +442,8 @@ namespace CYTELOR.Database.DynDB
                         }
 
                         // The builder is dropped so that it cannot regenerate and overwrite the
-                        // custom InsertCommand. From then on, GetUpdateCommand in the bUpdate
-                        // concurrency handler would fail.
+                        // custom InsertCommand. From then on, the bUpdate concurrency handler logs
+                        // without the update text.
                         m_pCommandBuilder.Dispose();
                         m_pCommandBuilder = null;
 
@@ -1600,10 +1600,10 @@ namespace CYTELOR.Database.DynDB
             catch (System.Data.DBConcurrencyException ex)
             {
                 m_strError = "Exception: " + ex.Message;
-                // Reading the update text for the log requires m_pCommandBuilder. It is null after
-                // the custom SQL Server insert path or for a read-only open.
-                DbCommand cmd = m_pCommandBuilder.GetUpdateCommand();
-                string strSQL = cmd.CommandText;
+                // The update text for the log comes from m_pCommandBuilder. It is null after the
+                // custom SQL Server insert path or for a read-only open; the log then has no text.
+                DbCommand cmd = m_pCommandBuilder == null ? null : m_pCommandBuilder.GetUpdateCommand();
+                string strSQL = cmd == null ? "" : cmd.CommandText;
                 vAddLog(m_strError + "\r\n" + strSQL, 10);
                 return false;
             }
