@@ -89,6 +89,15 @@ namespace Tests
                 list.vDragHeader(0, 2);
                 Assert.True(copy.bLoad(list.pSave(), null, null));
                 Assert.Equal(new[] { "Gehalt:0", "Abteilung:0", "Name:40" }, Enumerable.Range(0, 3).Select(i => copy.pListDescription.Spalten[i].DBName + ":" + copy.pListDescription.Spalten[i].Width));
+
+                // Im Stapelbetrieb gelöschte Zeilen kommen mit vShowCache nicht mehr.
+                ColorListCtrl batch = new ColorListCtrl();
+                batch.vInitCache();
+                batch.iInsertItem(0, "weg");
+                batch.iInsertItem(1, "bleibt");
+                batch.vDeleteItem(0);
+                batch.vShowCache();
+                Assert.Equal(new[] { "bleibt" }, batch.Items.Cast<ListViewItem>().Select(it => it.Text));
             }
         }
 
@@ -125,6 +134,14 @@ namespace Tests
                 Assert.Equal("Leitung", lv.Items[1].SubItems[1].Text);
                 Assert.False(cb.Visible);
                 Assert.True(lv.Focused, "nach Enter");
+
+                // Links halb weggescrollt: die Auswahl endet am rechten Rand der Zelle.
+                lv.Width = 200;
+                lv.Columns.Add("Ort", 120);
+                ((ScrollBar)typeof(System.Windows.Forms.ListView).GetField("h_scroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(lv)).Value = 150;
+                Rectangle cell = lv.Items[0].SubItems[1].Bounds;
+                lv.vClick(new Point(cell.Right - 5, cell.Top + 5));
+                Assert.Equal(lv.Left + cell.Right, cb.Right);
             }
         }
 

@@ -187,7 +187,7 @@ namespace CYTELOR.Drawing.GUI.ListView
                 {
                     ColorListItem it = m_pCache[index];
                     if (it != null)
-                        it.Remove();
+                        m_pCache.Remove(it);
                 }
                 else
                     Items[index].Remove();

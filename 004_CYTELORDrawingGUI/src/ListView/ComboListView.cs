@@ -122,7 +122,10 @@ namespace CYTELOR.Drawing.GUI.ListView
                     subItemRect.X = 0;
                 }
                 else
+                {
                     subItemRect.Width = Columns[columnIndex].Width + subItemRect.Left;
+                    subItemRect.X = 0;
+                }
             }
             else
             {
