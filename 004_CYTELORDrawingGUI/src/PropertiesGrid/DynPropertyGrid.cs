@@ -46,12 +46,10 @@ namespace CYTELOR.Drawing.GUI.PropertiesGrid
             bool bFoundEditor = false;
             formatingString = "";
             formatSeparator = ' ';
-            // try to get editor
-            if (m_TextBox == null)
+            // try to get editor; without a focused view (selection set from code) there is none
+            if (m_TextBox == null && thisControl != null)
             {
-                // ActiveControl is read here without a null check; this relies on the grid having
-                // a focused view.
-                foreach (Control c in this.ActiveControl.Controls)
+                foreach (Control c in thisControl.Controls)
                 {
                     if (c.GetType().ToString() == "System.Windows.Forms.PropertyGridInternal.PropertyGridView+GridViewEdit" && c is TextBox)
                     {
@@ -105,17 +103,21 @@ namespace CYTELOR.Drawing.GUI.PropertiesGrid
             StringBuilder ASAP = new StringBuilder(formatingString.Length);
             int i = 0;
             int j = 0;
+            // Positions the text lags behind the mask, one for each separator put in.
+            int iShift = 0;
             for (; i < formatingString.Length; ++i)
             {
-                if (i < textLength)
+                if (i - iShift < textLength)
                 {
-                    if (text[i] >= '0' && text[i] <= '9')
+                    if (text[i - iShift] >= '0' && text[i - iShift] <= '9')
                     {
                         if (formatingString[i] == formatSeparator)
                         {
                             ASAP.Insert(j, formatingString[i]);
                             j += 1;
-                            ASAP.Insert(j, text[i]);
+                            ASAP.Insert(j, text[i - iShift]);
+                            i++;
+                            iShift++;
 
                             if (lastSelection < selectionPosition)
                             {
@@ -128,7 +130,7 @@ namespace CYTELOR.Drawing.GUI.PropertiesGrid
                         }
                         else
                         {
-                            ASAP.Insert(j, text[i]);
+                            ASAP.Insert(j, text[i - iShift]);
                         }
                     }
                     else
@@ -178,9 +180,9 @@ namespace CYTELOR.Drawing.GUI.PropertiesGrid
 
         protected override void InitializeDialog(OpenFileDialog openFileDialog)
         {
+            base.InitializeDialog(openFileDialog);
             openFileDialog.InitialDirectory = m_strInitPath;
             openFileDialog.Filter = m_strFilter;
-            base.InitializeDialog(openFileDialog);
         } 
     }
 
