@@ -21,6 +21,10 @@ namespace Tests
                 Assert.True(pReg.bSet(strKey, "Name", "Wert"));
                 Assert.True(pReg.bSet(strKey + "\\Unter", "Zahl", 6));
                 Assert.Equal("Wert", pReg.strGet(strKey, "Name", "leer"));
+                Assert.True(pReg.bEntryExist(strKey, "Name"));
+                Assert.False(pReg.bEntryExist(strKey, "Fehlt"));
+                Assert.True(pReg.bKeyExist(strKey + "\\Unter"));
+                Assert.False(pReg.bKeyExist(strKey + "\\Fehlt"));
                 // Nicht in HKLM gesetzt: der Rueckfall liest unter HKCU.
                 Assert.Equal("Wert", pReg.strGet("HKEY_LOCAL_MACHINE\\" + KEY, "Name", "leer"));
                 Assert.Equal(6, pReg.iGet("HKEY_LOCAL_MACHINE\\" + KEY + "\\Unter", "Zahl", -1));

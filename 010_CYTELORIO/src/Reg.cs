@@ -193,7 +193,18 @@ namespace CYTELOR.IO
 					}
 				}
 			}
-			// When no tree is in use this returns true without checking the real registry.
+			else
+			{
+				// Without a tree the real registry is asked; an unknown hive counts as not found.
+				try
+				{
+					return Registry.GetValue(hKeyName + "\\" + path1, value, null) != null;
+				}
+				catch (Exception)
+				{
+					return false;
+				}
+			}
 			return true;
 		}
 
@@ -242,6 +253,26 @@ namespace CYTELOR.IO
 					{
 						return false;
 					}
+				}
+			}
+			else
+			{
+				// Without a tree the real registry is asked; an unknown hive counts as not found.
+				RegistryKey hKey = hKeyName == "HKEY_LOCAL_MACHINE" ? Registry.LocalMachine : (hKeyName == "HKEY_CURRENT_USER" ? Registry.CurrentUser : null);
+				if (hKey == null)
+				{
+					return false;
+				}
+				try
+				{
+					using (RegistryKey pKey = hKey.OpenSubKey(path1))
+					{
+						return pKey != null;
+					}
+				}
+				catch (Exception)
+				{
+					return false;
 				}
 			}
 			return true;
