@@ -43,7 +43,7 @@ namespace Examples
                 Console.Error.WriteLine("Uebersetzungsdatei nicht zusammengefuehrt: " + strMerge);
                 return 1;
             }
-            // Nach Laden und Zusammenfuehren die Sprache waehlen (vAdd laesst die zuletzt zusammengefuehrte aktiv).
+            // Nach Laden und Zusammenfuehren die gewaehlte Sprache setzen.
             Trans.iLanguage = (int)eGetLanguage(strLang);
             if (strLang != null)
             {

@@ -84,14 +84,19 @@ namespace Tests
             Assert.True(t.bLoadLanguageFile(path));
             t.vSetText(strTextID, "Neu");
             string strNewID = t.strCreateNewText("Dazu");
+            t.vAddLanguage(Translator.LANGUAGES.L_ENGLISH, "English");
+            t.bSetCurrent(Translator.LANGUAGES.L_ENGLISH);
+            t.vSetText(strTextID, "Old");
             Assert.True(t.bSaveLanguageFile(path2));
 
             Assert.True(Trans.bLoad(path));
             Assert.True(Trans.bMerge(path2));
             File.Delete(path);
             File.Delete(path2);
+            // Die Datei bringt auch Englisch mit; aktuell bleibt Deutsch.
             Assert.Equal("Alt", Trans.strTrans(strTextID));
             Assert.Equal("Dazu", Trans.strTrans(strNewID));
+            Assert.Equal(1031, Trans.iLCID);
 
             byte[] pData = Trans.pTransToArray();
             Assert.True(Trans.bLoad(new Translator().pSave().pSave()));

@@ -323,10 +323,11 @@ namespace CYTELOR.Language.TextTranslator
         }
         /// <summary>
         /// Merge: adds missing languages and only the ids this translator lacks; existing texts
-        /// win. It leaves the last merged language current.
+        /// win. The current language stays current afterwards.
         /// </summary>
         public void vAdd(Translator trans)
         {
+            Language pCurrent = m_pCurrentLanguage;
             for (int i = 0; i < trans.m_Languages.Count; i++)
             {
                 Language l = trans.m_Languages[i];
@@ -347,6 +348,10 @@ namespace CYTELOR.Language.TextTranslator
                         m_pCurrentLanguage.vAdd(t2);
                     }
                 }
+            }
+            if (pCurrent != null)
+            {
+                bSetCurrent((LANGUAGES)pCurrent.iID);
             }
         }
         private string m_strOracleDatecode = "DD.MM.YYYY"; 
