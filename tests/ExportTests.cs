@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Threading;
 using BrareVan.Export;
 using BrareVan.Export.DBExporter;
 using BrareVan.Export.Default;
@@ -133,6 +134,24 @@ namespace Tests
             ExportMain t = new ExportMain();
             t.bCreateHash = true;
             Assert.False(t.bLoad(new MemoryStream(b)));
+
+            // Speichern und Laden mit Hash lassen die Zwischenablage stehen (STA-Thread wie eine Oberfläche).
+            string strClip = null;
+            Thread th = new Thread(() =>
+            {
+                System.Windows.Forms.Clipboard.SetText("Benutzertext");
+                ExportMain w = new ExportMain();
+                w.vSetFilename(new MemoryStream(), "");
+                w.bCreateHash = true;
+                w.pVolume.pHeader.Add(pHeader("x"));
+                w.bAddVolume();
+                r.bLoad(s);
+                strClip = System.Windows.Forms.Clipboard.GetText();
+            });
+            th.SetApartmentState(ApartmentState.STA);
+            th.Start();
+            th.Join();
+            Assert.Equal("Benutzertext", strClip);
         }
 
         [Fact]
@@ -143,6 +162,11 @@ namespace Tests
             byte[] b = s.ToArray();
             Array.Resize(ref b, b.Length - 5);
             Assert.False(new ExportMain().bLoad(new MemoryStream(b)));
+
+            // Eine unbekannte Kennung scheitert; der Stream des Aufrufers bleibt offen.
+            MemoryStream u = new MemoryStream(Encoding.GetEncoding(1252).GetBytes("Unbekannt   0000000000"));
+            Assert.False(new ExportMain().bLoad(u));
+            Assert.True(u.CanRead);
         }
 
         [Fact]

@@ -237,11 +237,13 @@ namespace BrareVan.Export
 
                         continue;
                     }
-                    // This path closes fs even when it is the caller's stream.
                     if (!_sdata.Equals("ExportVolume"))
                     {
-                        fs.Close();
-                        fs.Dispose();
+                        if (m_pStream == null)
+                        {
+                            fs.Close();
+                            fs.Dispose();
+                        }
                         vAddLog("Keine Volumekennung gefunden", (byte)Loglevels.Fehler);
                         return false;
                     }
@@ -361,12 +363,6 @@ namespace BrareVan.Export
 
             try
             {
-                // Failure after this point can leave a partial block at the stream end, because
-                // the tag is written before the payload is built.
-                stream.Seek(0, SeekOrigin.End);
-                byte[] _data = Encoding.GetEncoding(1252).GetBytes("RSAExpHeader");
-                stream.Write(_data, 0, _data.Length);
-
                 SSO s = new SSO("RSAHeader");
                 if (!m_pRSAHeader.bSave(ref s))
                 {
@@ -384,6 +380,12 @@ namespace BrareVan.Export
                     m_pRSAHeader.pAES_KEY = _key_dec;
                     return false;
                 }
+
+                // The tag is written only once the payload is built, so a failure above leaves no
+                // partial block at the stream end.
+                stream.Seek(0, SeekOrigin.End);
+                byte[] _data = Encoding.GetEncoding(1252).GetBytes("RSAExpHeader");
+                stream.Write(_data, 0, _data.Length);
 
                 // The length is written as 10 zero-padded digits, for example 300 becomes
                 // "0000000300", which matches the fixed-width read in bScanVolumes.

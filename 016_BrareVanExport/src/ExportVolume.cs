@@ -49,13 +49,6 @@ namespace BrareVan.Export
         {
             try
             {
-                //Stream an das Ende bewegen (wo noch geschrieben wird)
-                stream.Seek(0, SeekOrigin.End);
-
-                //Header
-                byte[] by = Encoding.GetEncoding(1252).GetBytes("ExportVolume");
-                stream.Write(by, 0, by.Length);
-
                 //alle Exportobjekte sichern
                 if (bAddVolumeHash)
                 {
@@ -66,7 +59,6 @@ namespace BrareVan.Export
                             return false;
 
                         byte[] data = o1.pGetObject("Header").pSave();
-                        o1.vCopyToClipboard();
 
                         string str = new CryptoRSA().strCreateEncryptedHash(data, "<HASH_KEY>", "SHA512");
                         if (!string.IsNullOrEmpty(str))
@@ -100,6 +92,13 @@ namespace BrareVan.Export
                     vAddLog("Fehler beim Speichern: " + o.strError);
                     return false;
                 }
+
+                //Stream an das Ende bewegen (wo noch geschrieben wird), erst jetzt, damit ein Fehler oben keine halbe Kennung hinterlässt
+                stream.Seek(0, SeekOrigin.End);
+
+                //Header
+                byte[] by = Encoding.GetEncoding(1252).GetBytes("ExportVolume");
+                stream.Write(by, 0, by.Length);
 
                 string str2 = b.Length.ToString("D10");
                 by = Encoding.GetEncoding(1252).GetBytes(str2);
@@ -196,7 +195,6 @@ namespace BrareVan.Export
                                 }
                             }
                         }
-                        o1.vCopyToClipboard();
                         ExportHeader h = new ExportHeader();
                         if (!h.bLoad(o1))
                             return false;
